@@ -3,7 +3,7 @@
   using System.ComponentModel;
     //Base
     [DescriptionAttribute("Defines common templates for the messages displayed when validation rules are broken.")]
-    public interface IModelMessageTemplateRuleBase:IModelNode {
+    public partial interface IModelMessageTemplateRuleBase:IModelNode {
       /// <summary>
       /// Placeholders in braces are filled from the broken rule's values at message time; a
       /// localized or edited text must keep the same names, or that part will not be filled in.
@@ -23,7 +23,7 @@
     }
     //RuleCollectionProperty
     [DescriptionAttribute("Defines common templates for the messages displayed when validation rules applied to collection properties are broken.")]
-    public interface IModelMessageTemplateRuleCollectionProperty:IModelMessageTemplateRuleBase {
+    public partial interface IModelMessageTemplateRuleCollectionProperty:IModelMessageTemplateRuleBase {
       /// <summary>
       /// Every template below inherits from this interface, so all collection-aware rule kinds get
       /// these two texts besides their own.

@@ -13,21 +13,9 @@ using DevExpress.Utils;
 	[ToolboxItem(false)]
 	[ModelReadOnly(true)]
 	[ModelNodesGenerator(typeof(ModelMessageTemplateRuleBaseChildrenGenerator))]
-	public interface IModelMessageTemplateRuleBase : IModelNode {
+	public partial interface IModelMessageTemplateRuleBase : IModelNode {
 		#region DevExpress.Persistent.Validation.RuleBase
 		#region DevExpress.Persistent.Validation.IRuleBaseProperties
-		[Category("Format")]
-		[Localizable(true)]
-		string MessageTemplateSkipNullOrEmptyValues {
-			get;
-			set;
-		}
-		[Category("Format")]
-		[Localizable(true)]
-		string MessageTemplateTargetDoesNotSatisfyTargetCriteria {
-			get;
-			set;
-		}
 		#endregion
 		#endregion
 	}

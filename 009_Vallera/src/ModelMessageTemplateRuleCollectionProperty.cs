@@ -12,21 +12,9 @@ using DevExpress.Utils;
 	[ToolboxItem(false)]
 	[ModelReadOnly(true)]
 	[ModelNodesGenerator(typeof(ModelMessageTemplateRuleCollectionPropertyChildrenGenerator))]
-	public interface IModelMessageTemplateRuleCollectionProperty : IModelMessageTemplateRuleBase {
+	public partial interface IModelMessageTemplateRuleCollectionProperty : IModelMessageTemplateRuleBase {
 		#region DevExpress.Persistent.Validation.RuleCollectionProperty
 		#region DevExpress.Persistent.Validation.IRuleCollectionPropertyProperties
-		[Category("Format")]
-		[Localizable(true)]
-		string MessageTemplateTargetDoesNotSatisfyCollectionCriteria {
-			get;
-			set;
-		}
-		[Category("Format")]
-		[Localizable(true)]
-		string MessageTemplateCollectionValidationMessageSuffix {
-			get;
-			set;
-		}
 		#endregion
 		#endregion
 	}

@@ -1,0 +1,7 @@
+// Stand-in for the framework's enumeration ColumnSortOrder.
+
+namespace DevExpress.Data {
+    public enum ColumnSortOrder {
+        None,
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the framework's enumeration Aggregate.
+
+namespace DevExpress.ExpressApp.Model {
+    public enum Aggregate {
+        Default,
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the framework's enumeration AllowAdd.
+
+namespace DevExpress.ExpressApp.Model {
+    public enum AllowAdd {
+        Default,
+    }
+}

@@ -1,0 +1,6 @@
+// Stand-in for the framework's class CriteriaModelEditorControl.
+
+namespace DevExpress.ExpressApp.Model {
+    public class CriteriaModelEditorControl {
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in for the framework's domain-logic class DefaultListViewNewItemRowPositionDomainLogic.
+using DevExpress.ExpressApp.Model.Core;
+
+namespace DevExpress.ExpressApp.Model {
+    public class DefaultListViewNewItemRowPositionDomainLogic {
+        public static DevExpress.ExpressApp.Model.NewItemRowPosition Get_DefaultListViewNewItemRowPosition(IModelNode node) {
+            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.NewItemRowPosition>(node, "DefaultListViewNewItemRowPosition");
+        }
+    }
+}

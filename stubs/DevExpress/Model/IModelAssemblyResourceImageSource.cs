@@ -1,0 +1,6 @@
+// Stand-in for the framework's model interface IModelAssemblyResourceImageSource.
+
+namespace DevExpress.ExpressApp.Model {
+    public interface IModelAssemblyResourceImageSource : IModelNode {
+    }
+}

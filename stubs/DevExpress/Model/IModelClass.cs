@@ -1,0 +1,18 @@
+// Stand-in for the framework's model interface IModelClass.
+using System;
+using System.Collections.Generic;
+
+namespace DevExpress.ExpressApp.Model {
+    public interface IModelClass : IModelNode {
+        string Name { get; }
+        string Caption { get; set; }
+        IModelBOModelClassMembers OwnMembers { get; }
+        string KeyProperty { get; set; }
+        Type EditorType { get; set; }
+        DevExpress.ExpressApp.Model.IModelDetailView DefaultDetailView { get; set; }
+        DevExpress.ExpressApp.Model.MasterDetailMode DefaultListViewMasterDetailMode { get; set; }
+        string DefaultListViewImage { get; set; }
+        string ObjectCaptionFormat { get; set; }
+        string DefaultDetailViewImage { get; set; }
+    }
+}

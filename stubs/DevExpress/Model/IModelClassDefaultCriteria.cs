@@ -1,0 +1,6 @@
+// Stand-in for the framework's model interface IModelClassDefaultCriteria.
+
+namespace DevExpress.ExpressApp.Model {
+    public interface IModelClassDefaultCriteria : IModelNode {
+    }
+}

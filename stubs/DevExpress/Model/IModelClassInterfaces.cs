@@ -1,0 +1,6 @@
+// Stand-in for the framework's model interface IModelClassInterfaces.
+
+namespace DevExpress.ExpressApp.Model {
+    public interface IModelClassInterfaces : IModelNode {
+    }
+}

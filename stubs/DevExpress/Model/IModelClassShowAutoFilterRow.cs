@@ -1,0 +1,6 @@
+// Stand-in for the framework's model interface IModelClassShowAutoFilterRow.
+
+namespace DevExpress.ExpressApp.Model {
+    public interface IModelClassShowAutoFilterRow : IModelNode {
+    }
+}

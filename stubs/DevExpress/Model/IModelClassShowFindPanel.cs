@@ -1,0 +1,6 @@
+// Stand-in for the framework's model interface IModelClassShowFindPanel.
+
+namespace DevExpress.ExpressApp.Model {
+    public interface IModelClassShowFindPanel : IModelNode {
+    }
+}

@@ -1,0 +1,6 @@
+// Stand-in for the framework's model interface IModelColumnSummary.
+
+namespace DevExpress.ExpressApp.Model {
+    public interface IModelColumnSummary : IModelNode {
+    }
+}

@@ -1,0 +1,6 @@
+// Stand-in for the framework's model interface IModelColumnSummaryItem.
+
+namespace DevExpress.ExpressApp.Model {
+    public interface IModelColumnSummaryItem : IModelNode {
+    }
+}

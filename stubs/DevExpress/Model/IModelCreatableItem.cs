@@ -1,0 +1,7 @@
+// Stand-in for the framework's model interface IModelCreatableItem.
+using DevExpress.ExpressApp.Model;
+
+namespace DevExpress.ExpressApp.SystemModule {
+    public interface IModelCreatableItem : IModelNode, DevExpress.ExpressApp.Model.IModelBaseChoiceActionItem {
+    }
+}

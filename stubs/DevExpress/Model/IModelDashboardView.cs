@@ -1,0 +1,6 @@
+// Stand-in for the framework's model interface IModelDashboardView.
+
+namespace DevExpress.ExpressApp.Model {
+    public interface IModelDashboardView : IModelNode {
+    }
+}

@@ -1,0 +1,6 @@
+// Stand-in for the framework's model interface IModelDashboardViewer.
+
+namespace DevExpress.ExpressApp.Model {
+    public interface IModelDashboardViewer : IModelNode {
+    }
+}

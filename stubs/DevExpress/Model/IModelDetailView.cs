@@ -1,0 +1,6 @@
+// Stand-in for the framework's model interface IModelDetailView.
+
+namespace DevExpress.ExpressApp.Model {
+    public interface IModelDetailView : IModelNode {
+    }
+}

@@ -1,0 +1,6 @@
+// Stand-in for the framework's model interface IModelFilterControl.
+
+namespace DevExpress.ExpressApp.Model {
+    public interface IModelFilterControl : IModelNode {
+    }
+}

@@ -1,0 +1,6 @@
+// Stand-in for the framework's model interface IModelHiddenActions.
+
+namespace DevExpress.ExpressApp.Model {
+    public interface IModelHiddenActions : IModelNode {
+    }
+}

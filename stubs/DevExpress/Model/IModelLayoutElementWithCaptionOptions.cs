@@ -1,0 +1,6 @@
+// Stand-in for the framework's model interface IModelLayoutElementWithCaptionOptions.
+
+namespace DevExpress.ExpressApp.Model {
+    public interface IModelLayoutElementWithCaptionOptions : IModelNode {
+    }
+}

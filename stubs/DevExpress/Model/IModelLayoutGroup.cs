@@ -1,0 +1,6 @@
+// Stand-in for the framework's model interface IModelLayoutGroup.
+
+namespace DevExpress.ExpressApp.Model {
+    public interface IModelLayoutGroup : IModelNode {
+    }
+}

@@ -1,0 +1,6 @@
+// Stand-in for the framework's model interface IModelLayoutItem.
+
+namespace DevExpress.ExpressApp.Model {
+    public interface IModelLayoutItem : IModelNode {
+    }
+}

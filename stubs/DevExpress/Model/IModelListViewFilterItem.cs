@@ -1,0 +1,7 @@
+// Stand-in for the framework's model interface IModelListViewFilterItem.
+using DevExpress.ExpressApp.Model;
+
+namespace DevExpress.ExpressApp.SystemModule {
+    public interface IModelListViewFilterItem : IModelNode, DevExpress.ExpressApp.Model.IModelBaseChoiceActionItem {
+    }
+}

@@ -1,0 +1,6 @@
+// Stand-in for the framework's model interface IModelListViewFilters.
+
+namespace DevExpress.ExpressApp.Model {
+    public interface IModelListViewFilters : IModelNode {
+    }
+}

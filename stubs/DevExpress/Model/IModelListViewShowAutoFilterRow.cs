@@ -1,0 +1,6 @@
+// Stand-in for the framework's model interface IModelListViewShowAutoFilterRow.
+
+namespace DevExpress.ExpressApp.Model {
+    public interface IModelListViewShowAutoFilterRow : IModelNode {
+    }
+}

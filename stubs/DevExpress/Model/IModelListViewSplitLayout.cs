@@ -1,0 +1,6 @@
+// Stand-in for the framework's model interface IModelListViewSplitLayout.
+
+namespace DevExpress.ExpressApp.Model {
+    public interface IModelListViewSplitLayout : IModelNode {
+    }
+}

@@ -1,0 +1,6 @@
+// Stand-in for the framework's model interface IModelLocalization.
+
+namespace DevExpress.ExpressApp.Model {
+    public interface IModelLocalization : IModelNode {
+    }
+}

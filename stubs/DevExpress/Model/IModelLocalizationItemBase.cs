@@ -1,0 +1,6 @@
+// Stand-in for the framework's model interface IModelLocalizationItemBase.
+
+namespace DevExpress.ExpressApp.Model {
+    public interface IModelLocalizationItemBase : IModelNode {
+    }
+}

@@ -1,0 +1,6 @@
+// Stand-in for the framework's model interface IModelMRUEditSettings.
+
+namespace DevExpress.ExpressApp.Model {
+    public interface IModelMRUEditSettings : IModelNode {
+    }
+}

@@ -1,0 +1,6 @@
+// Stand-in for the framework's model interface IModelMergedDifferenceStrategy.
+
+namespace DevExpress.ExpressApp.Model {
+    public interface IModelMergedDifferenceStrategy : IModelNode {
+    }
+}

@@ -1,0 +1,6 @@
+// Stand-in for the framework's model interface IModelMergedViewValueInfos.
+
+namespace DevExpress.ExpressApp.Model {
+    public interface IModelMergedViewValueInfos : IModelNode {
+    }
+}

@@ -1,0 +1,6 @@
+// Stand-in for the framework's model interface IModelModelAdaptorDashboardViewerDashboardViewer.
+
+namespace DevExpress.ExpressApp.Model {
+    public interface IModelModelAdaptorDashboardViewerDashboardViewer : IModelNode {
+    }
+}

@@ -1,0 +1,6 @@
+// Stand-in for the framework's model interface IModelModelAdaptorDashboardViewerDashboardViewerModelAdaptorDashboardViewerAppearanceObject.
+
+namespace DevExpress.ExpressApp.Model {
+    public interface IModelModelAdaptorDashboardViewerDashboardViewerModelAdaptorDashboardViewerAppearanceObject : IModelNode {
+    }
+}

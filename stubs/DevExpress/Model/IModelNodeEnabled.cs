@@ -1,0 +1,6 @@
+// Stand-in for the framework's model interface IModelNodeEnabled.
+
+namespace DevExpress.ExpressApp.Model {
+    public interface IModelNodeEnabled : IModelNode {
+    }
+}

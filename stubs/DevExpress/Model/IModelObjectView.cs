@@ -1,0 +1,6 @@
+// Stand-in for the framework's model interface IModelObjectView.
+
+namespace DevExpress.ExpressApp.Model {
+    public interface IModelObjectView : IModelNode {
+    }
+}

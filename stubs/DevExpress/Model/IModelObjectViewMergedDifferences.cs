@@ -1,0 +1,6 @@
+// Stand-in for the framework's model interface IModelObjectViewMergedDifferences.
+
+namespace DevExpress.ExpressApp.Model {
+    public interface IModelObjectViewMergedDifferences : IModelNode {
+    }
+}

@@ -1,0 +1,6 @@
+// Stand-in for the framework's model interface IModelObjectViewModifyObjectSpace.
+
+namespace DevExpress.ExpressApp.Model {
+    public interface IModelObjectViewModifyObjectSpace : IModelNode {
+    }
+}

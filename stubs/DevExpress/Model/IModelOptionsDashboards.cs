@@ -1,0 +1,6 @@
+// Stand-in for the framework's model interface IModelOptionsDashboards.
+
+namespace DevExpress.ExpressApp.Model {
+    public interface IModelOptionsDashboards : IModelNode {
+    }
+}

@@ -1,0 +1,6 @@
+// Stand-in for the framework's model interface IModelOptionsMergedDifferenceStrategy.
+
+namespace DevExpress.ExpressApp.Model {
+    public interface IModelOptionsMergedDifferenceStrategy : IModelNode {
+    }
+}

@@ -1,0 +1,6 @@
+// Stand-in for the framework's model interface IModelOptionsTabbedMdiLayout.
+
+namespace DevExpress.ExpressApp.Model {
+    public interface IModelOptionsTabbedMdiLayout : IModelNode {
+    }
+}

@@ -1,0 +1,6 @@
+// Stand-in for the framework's model interface IModelOptionsWin.
+
+namespace DevExpress.ExpressApp.Model {
+    public interface IModelOptionsWin : IModelNode {
+    }
+}

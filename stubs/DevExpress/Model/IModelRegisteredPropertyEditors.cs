@@ -1,0 +1,6 @@
+// Stand-in for the framework's model interface IModelRegisteredPropertyEditors.
+
+namespace DevExpress.ExpressApp.Model {
+    public interface IModelRegisteredPropertyEditors : IModelNode {
+    }
+}

@@ -1,0 +1,6 @@
+// Stand-in for the framework's model interface IModelSchemaModule.
+
+namespace DevExpress.ExpressApp.Model {
+    public interface IModelSchemaModule : IModelNode {
+    }
+}

@@ -1,0 +1,6 @@
+// Stand-in for the framework's model interface IModelSchemaModules.
+
+namespace DevExpress.ExpressApp.Model {
+    public interface IModelSchemaModules : IModelNode {
+    }
+}

@@ -1,0 +1,6 @@
+// Stand-in for the framework's model interface IModelSearchControllerSettings.
+
+namespace DevExpress.ExpressApp.Model {
+    public interface IModelSearchControllerSettings : IModelNode {
+    }
+}

@@ -1,0 +1,6 @@
+// Stand-in for the framework's model interface IModelSorting.
+
+namespace DevExpress.ExpressApp.Model {
+    public interface IModelSorting : IModelNode {
+    }
+}

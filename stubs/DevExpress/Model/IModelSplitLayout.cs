@@ -1,0 +1,6 @@
+// Stand-in for the framework's model interface IModelSplitLayout.
+
+namespace DevExpress.ExpressApp.Model {
+    public interface IModelSplitLayout : IModelNode {
+    }
+}

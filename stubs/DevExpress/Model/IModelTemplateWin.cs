@@ -1,0 +1,6 @@
+// Stand-in for the framework's model interface IModelTemplateWin.
+
+namespace DevExpress.ExpressApp.Model {
+    public interface IModelTemplateWin : IModelNode {
+    }
+}

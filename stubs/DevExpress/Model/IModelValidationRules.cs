@@ -1,0 +1,6 @@
+// Stand-in for the framework's model interface IModelValidationRules.
+
+namespace DevExpress.ExpressApp.Model {
+    public interface IModelValidationRules : IModelNode {
+    }
+}

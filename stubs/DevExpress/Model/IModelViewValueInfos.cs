@@ -1,0 +1,6 @@
+// Stand-in for the framework's model interface IModelViewValueInfos.
+
+namespace DevExpress.ExpressApp.Model {
+    public interface IModelViewValueInfos : IModelNode {
+    }
+}

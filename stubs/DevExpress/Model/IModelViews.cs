@@ -1,0 +1,6 @@
+// Stand-in for the framework's model interface IModelViews.
+
+namespace DevExpress.ExpressApp.Model {
+    public interface IModelViews : IModelNode {
+    }
+}

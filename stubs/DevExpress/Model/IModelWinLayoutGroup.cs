@@ -1,0 +1,6 @@
+// Stand-in for the framework's model interface IModelWinLayoutGroup.
+
+namespace DevExpress.ExpressApp.Model {
+    public interface IModelWinLayoutGroup : IModelNode {
+    }
+}

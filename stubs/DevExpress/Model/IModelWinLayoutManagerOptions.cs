@@ -1,0 +1,6 @@
+// Stand-in for the framework's model interface IModelWinLayoutManagerOptions.
+
+namespace DevExpress.ExpressApp.Model {
+    public interface IModelWinLayoutManagerOptions : IModelNode {
+    }
+}

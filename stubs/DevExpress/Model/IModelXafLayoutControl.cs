@@ -1,0 +1,6 @@
+// Stand-in for the framework's model interface IModelXafLayoutControl.
+
+namespace DevExpress.ExpressApp.Model {
+    public interface IModelXafLayoutControl : IModelNode {
+    }
+}

@@ -1,0 +1,6 @@
+// Stand-in for the framework's interface ISupportControlAlignment.
+
+namespace DevExpress.ExpressApp.Model {
+    public interface ISupportControlAlignment {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the framework's enumeration ImageMode.
+
+namespace DevExpress.ExpressApp.Model {
+    public enum ImageMode {
+        Default,
+    }
+}

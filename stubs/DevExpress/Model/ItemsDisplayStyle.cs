@@ -1,0 +1,7 @@
+// Stand-in for the framework's enumeration ItemsDisplayStyle.
+
+namespace DevExpress.ExpressApp.Model {
+    public enum ItemsDisplayStyle {
+        LargeIcons,
+    }
+}

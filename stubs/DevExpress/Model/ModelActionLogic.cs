@@ -1,0 +1,69 @@
+// Stand-in for the framework's domain-logic class ModelActionLogic.
+using System;
+using System.Collections.Generic;
+using DevExpress.ExpressApp.Model.Core;
+
+namespace DevExpress.ExpressApp.Model {
+    public class ModelActionLogic {
+        public static string Get_Category(IModelNode node) {
+            return ModelNode.GetOwnValue<string>(node, "Category");
+        }
+        public static string Get_ConfirmationMessage(IModelNode node) {
+            return ModelNode.GetOwnValue<string>(node, "ConfirmationMessage");
+        }
+        public static DevExpress.ExpressApp.Model.IModelController Get_Controller(IModelNode node) {
+            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.IModelController>(node, "Controller");
+        }
+        public static DevExpress.ExpressApp.Model.DefaultItemMode Get_DefaultItemMode(IModelNode node) {
+            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.DefaultItemMode>(node, "DefaultItemMode");
+        }
+        public static DevExpress.ExpressApp.Model.ImageMode Get_ImageMode(IModelNode node) {
+            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.ImageMode>(node, "ImageMode");
+        }
+        public static string Get_ImageName(IModelNode node) {
+            return ModelNode.GetOwnValue<string>(node, "ImageName");
+        }
+        public static string Get_NullValuePrompt(IModelNode node) {
+            return ModelNode.GetOwnValue<string>(node, "NullValuePrompt");
+        }
+        public static DevExpress.ExpressApp.Model.ActionItemPaintStyle Get_PaintStyle(IModelNode node) {
+            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.ActionItemPaintStyle>(node, "PaintStyle");
+        }
+        public static bool Get_QuickAccess(IModelNode node) {
+            return ModelNode.GetOwnValue<bool>(node, "QuickAccess");
+        }
+        public static DevExpress.ExpressApp.Model.SelectionDependencyType Get_SelectionDependencyType(IModelNode node) {
+            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.SelectionDependencyType>(node, "SelectionDependencyType");
+        }
+        public static string Get_ShortCaption(IModelNode node) {
+            return ModelNode.GetOwnValue<string>(node, "ShortCaption");
+        }
+        public static string Get_Shortcut(IModelNode node) {
+            return ModelNode.GetOwnValue<string>(node, "Shortcut");
+        }
+        public static bool Get_ShowItemsOnClick(IModelNode node) {
+            return ModelNode.GetOwnValue<bool>(node, "ShowItemsOnClick");
+        }
+        public static string Get_TargetObjectType(IModelNode node) {
+            return ModelNode.GetOwnValue<string>(node, "TargetObjectType");
+        }
+        public static string Get_TargetObjectsCriteria(IModelNode node) {
+            return ModelNode.GetOwnValue<string>(node, "TargetObjectsCriteria");
+        }
+        public static DevExpress.ExpressApp.Model.TargetObjectsCriteriaMode Get_TargetObjectsCriteriaMode(IModelNode node) {
+            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.TargetObjectsCriteriaMode>(node, "TargetObjectsCriteriaMode");
+        }
+        public static string Get_TargetViewId(IModelNode node) {
+            return ModelNode.GetOwnValue<string>(node, "TargetViewId");
+        }
+        public static DevExpress.ExpressApp.Model.Nesting Get_TargetViewNesting(IModelNode node) {
+            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.Nesting>(node, "TargetViewNesting");
+        }
+        public static DevExpress.ExpressApp.Model.ViewType Get_TargetViewType(IModelNode node) {
+            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.ViewType>(node, "TargetViewType");
+        }
+        public static string Get_ToolTip(IModelNode node) {
+            return ModelNode.GetOwnValue<string>(node, "ToolTip");
+        }
+    }
+}

@@ -1,0 +1,53 @@
+// Stand-in for the framework's domain-logic class ModelClassLogic.
+using System;
+using System.Collections.Generic;
+using DevExpress.ExpressApp.Model.Core;
+using System.Linq;
+
+namespace DevExpress.ExpressApp.Model {
+    public class ModelClassLogic {
+        public static DevExpress.ExpressApp.Model.IModelMember FindMember(IModelNode node, string memberName) {
+            return FindOwnMember(node, memberName);
+        }
+        public static DevExpress.ExpressApp.Model.IModelMember FindOwnMember(IModelNode node, string memberName) {
+            var members = ((ModelNode)node)["OwnMembers"];
+            return members == null ? null : (IModelMember)members[memberName];
+        }
+        public static DevExpress.ExpressApp.Model.IModelList<DevExpress.ExpressApp.Model.IModelMember> Get_AllMembers(IModelNode node) {
+            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.IModelList<DevExpress.ExpressApp.Model.IModelMember>>(node, "AllMembers");
+        }
+        public static DevExpress.ExpressApp.Model.IModelClass Get_BaseClass(IModelNode node) {
+            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.IModelClass>(node, "BaseClass");
+        }
+        public static string Get_DefaultDetailViewImage(IModelNode node) {
+            return ModelNode.GetOwnValue<string>(node, "DefaultDetailViewImage");
+        }
+        public static bool Get_DefaultListViewAllowEdit(IModelNode node) {
+            return ModelNode.GetOwnValue<bool>(node, "DefaultListViewAllowEdit");
+        }
+        public static string Get_DefaultListViewImage(IModelNode node) {
+            return ModelNode.GetOwnValue<string>(node, "DefaultListViewImage");
+        }
+        public static DevExpress.ExpressApp.Model.MasterDetailMode Get_DefaultListViewMasterDetailMode(IModelNode node) {
+            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.MasterDetailMode>(node, "DefaultListViewMasterDetailMode");
+        }
+        public static string Get_DefaultProperty(IModelNode node) {
+            return ModelNode.GetOwnValue<string>(node, "DefaultProperty");
+        }
+        public static string Get_FriendlyKeyProperty(IModelNode node) {
+            return ModelNode.GetOwnValue<string>(node, "FriendlyKeyProperty");
+        }
+        public static string Get_ImageName(IModelNode node) {
+            return ModelNode.GetOwnValue<string>(node, "ImageName");
+        }
+        public static bool Get_IsCreatableItem(IModelNode node) {
+            return ModelNode.GetOwnValue<bool>(node, "IsCreatableItem");
+        }
+        public static string Get_ObjectCaptionFormat(IModelNode node) {
+            return ModelNode.GetOwnValue<string>(node, "ObjectCaptionFormat");
+        }
+        public static string Get_ShortName(IModelNode node) {
+            return ModelNode.GetOwnValue<string>(node, "ShortName");
+        }
+    }
+}

@@ -1,0 +1,24 @@
+// Stand-in for the framework's domain-logic class ModelLayoutGroupLogic.
+using System;
+using System.Collections.Generic;
+using DevExpress.ExpressApp.Model.Core;
+
+namespace DevExpress.ExpressApp.Model {
+    public class ModelLayoutGroupLogic {
+        public static string Get_Caption(IModelNode node) {
+            return ModelNode.GetOwnValue<string>(node, "Caption");
+        }
+        public static string Get_ImageName(IModelNode node) {
+            return ModelNode.GetOwnValue<string>(node, "ImageName");
+        }
+        public static string Get_ToolTip(IModelNode node) {
+            return ModelNode.GetOwnValue<string>(node, "ToolTip");
+        }
+        public static DevExpress.Utils.ToolTipIconType Get_ToolTipIconType(IModelNode node) {
+            return ModelNode.GetOwnValue<DevExpress.Utils.ToolTipIconType>(node, "ToolTipIconType");
+        }
+        public static string Get_ToolTipTitle(IModelNode node) {
+            return ModelNode.GetOwnValue<string>(node, "ToolTipTitle");
+        }
+    }
+}

@@ -1,0 +1,15 @@
+// Stand-in for the framework's domain-logic class ModelVariantLogic.
+using System;
+using System.Collections.Generic;
+using DevExpress.ExpressApp.Model.Core;
+
+namespace DevExpress.ExpressApp.Model {
+    public class ModelVariantLogic {
+        public static string Get_Caption(IModelNode node) {
+            return ModelNode.GetOwnValue<string>(node, "Caption");
+        }
+        public static DevExpress.ExpressApp.Model.IModelList<DevExpress.ExpressApp.Model.IModelView> Get_Views(IModelNode node) {
+            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.IModelList<DevExpress.ExpressApp.Model.IModelView>>(node, "Views");
+        }
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for the framework's domain-logic class ModelWindowControllerLogic.
+using System;
+using System.Collections.Generic;
+using DevExpress.ExpressApp.Model.Core;
+
+namespace DevExpress.ExpressApp.Model {
+    public class ModelWindowControllerLogic {
+        public static DevExpress.ExpressApp.Model.WindowType Get_TargetWindowType(IModelNode node) {
+            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.WindowType>(node, "TargetWindowType");
+        }
+    }
+}

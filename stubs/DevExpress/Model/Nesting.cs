@@ -1,0 +1,7 @@
+// Stand-in for the framework's enumeration Nesting.
+
+namespace DevExpress.ExpressApp.Model {
+    public enum Nesting {
+        Default,
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the framework's enumeration NewItemRowPosition.
+
+namespace DevExpress.ExpressApp.Model {
+    public enum NewItemRowPosition {
+        Default,
+    }
+}

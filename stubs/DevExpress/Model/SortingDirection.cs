@@ -1,0 +1,7 @@
+// Stand-in for the framework's enumeration SortingDirection.
+
+namespace DevExpress.ExpressApp.Model {
+    public enum SortingDirection {
+        Default,
+    }
+}

@@ -1,0 +1,6 @@
+// Stand-in for the framework's class StringToTypeConverter.
+
+namespace DevExpress.ExpressApp.Model {
+    public class StringToTypeConverter {
+    }
+}

@@ -1,0 +1,6 @@
+// Stand-in for the framework's class StringToTypeConverterBase.
+
+namespace DevExpress.ExpressApp.Model {
+    public class StringToTypeConverterBase {
+    }
+}

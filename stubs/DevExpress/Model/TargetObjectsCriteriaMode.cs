@@ -1,0 +1,7 @@
+// Stand-in for the framework's enumeration TargetObjectsCriteriaMode.
+
+namespace DevExpress.ExpressApp.Model {
+    public enum TargetObjectsCriteriaMode {
+        Default,
+    }
+}

@@ -1,0 +1,6 @@
+// Stand-in for the application framework's toolbox constants (XafAssemblyInfo).
+namespace DevExpress.ExpressApp.Model {
+    public static class XafAssemblyInfo {
+        public const string TabSystem = "System";
+    }
+}

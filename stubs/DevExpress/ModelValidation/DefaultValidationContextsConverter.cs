@@ -1,0 +1,6 @@
+// Stand-in for the framework's class DefaultValidationContextsConverter.
+
+namespace DevExpress.ExpressApp.Validation {
+    public class DefaultValidationContextsConverter {
+    }
+}

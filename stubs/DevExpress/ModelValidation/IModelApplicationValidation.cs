@@ -1,0 +1,8 @@
+// Stand-in for the framework's model interface IModelApplicationValidation.
+using DevExpress.ExpressApp.Model;
+
+namespace DevExpress.ExpressApp.Validation {
+    public interface IModelApplicationValidation : IModelNode {
+        DevExpress.ExpressApp.Validation.IModelValidation Validation { get; }
+    }
+}

@@ -1,0 +1,6 @@
+// Stand-in for the framework's interface IRuleCollectionPropertyProperties.
+
+namespace DevExpress.ExpressApp.Validation {
+    public interface IRuleCollectionPropertyProperties {
+    }
+}

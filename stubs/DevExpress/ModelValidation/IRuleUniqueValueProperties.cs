@@ -1,0 +1,6 @@
+// Stand-in for the framework's interface IRuleUniqueValueProperties.
+
+namespace DevExpress.ExpressApp.Validation {
+    public interface IRuleUniqueValueProperties {
+    }
+}

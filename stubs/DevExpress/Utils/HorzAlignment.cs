@@ -1,0 +1,7 @@
+// Stand-in for the framework's enumeration HorzAlignment.
+
+namespace DevExpress.Utils {
+    public enum HorzAlignment {
+        Default,
+    }
+}

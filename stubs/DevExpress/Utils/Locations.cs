@@ -1,0 +1,7 @@
+// Stand-in for the framework's enumeration Locations.
+
+namespace DevExpress.Utils {
+    public enum Locations {
+        Default,
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the framework's enumeration VertAlignment.
+
+namespace DevExpress.Utils {
+    public enum VertAlignment {
+        Default,
+    }
+}

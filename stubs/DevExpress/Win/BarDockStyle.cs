@@ -1,0 +1,7 @@
+// Stand-in for the framework's enumeration BarDockStyle.
+
+namespace DevExpress.XtraBars {
+    public enum BarDockStyle {
+        Top,
+    }
+}

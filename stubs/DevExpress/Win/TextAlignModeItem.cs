@@ -1,0 +1,7 @@
+// Stand-in for the framework's enumeration TextAlignModeItem.
+
+namespace DevExpress.XtraLayout {
+    public enum TextAlignModeItem {
+        UseParentOptions,
+    }
+}

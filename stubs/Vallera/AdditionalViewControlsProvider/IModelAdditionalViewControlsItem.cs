@@ -1,0 +1,7 @@
+// Stand-in for the extension framework's model interface IModelAdditionalViewControlsItem.
+using DevExpress.ExpressApp.Model;
+
+namespace Vallera.ExpressApp.AdditionalViewControlsProvider.Editors {
+    public interface IModelAdditionalViewControlsItem : IModelNode, DevExpress.ExpressApp.Model.IModelViewItem {
+    }
+}

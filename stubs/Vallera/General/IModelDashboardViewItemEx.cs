@@ -1,0 +1,7 @@
+// Stand-in for the extension framework's model interface IModelDashboardViewItemEx.
+using DevExpress.ExpressApp.Model;
+
+namespace Vallera.Persistent.Base.General.Controllers.Dashboard {
+    public interface IModelDashboardViewItemEx : IModelNode, DevExpress.ExpressApp.Model.IModelViewItem {
+    }
+}

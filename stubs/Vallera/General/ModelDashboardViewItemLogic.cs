@@ -1,0 +1,13 @@
+// Stand-in for the extension framework's domain-logic class ModelDashboardViewItemLogic.
+using System;
+using System.Collections.Generic;
+using DevExpress.ExpressApp.Model;
+using DevExpress.ExpressApp.Model.Core;
+
+namespace Vallera.Persistent.Base.General.Controllers.Dashboard {
+    public class ModelDashboardViewItemLogic {
+        public static DevExpress.ExpressApp.Model.IModelList<DevExpress.ExpressApp.Model.IModelView> Get_Views(IModelNode node) {
+            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.IModelList<DevExpress.ExpressApp.Model.IModelView>>(node, "Views");
+        }
+    }
+}

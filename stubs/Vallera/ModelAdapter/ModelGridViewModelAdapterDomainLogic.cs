@@ -1,0 +1,13 @@
+// Stand-in for the extension framework's domain-logic class ModelGridViewModelAdapterDomainLogic.
+using System;
+using System.Collections.Generic;
+using DevExpress.ExpressApp.Model;
+using DevExpress.ExpressApp.Model.Core;
+
+namespace Vallera.Persistent.Base.ModelAdapter {
+    public class ModelGridViewModelAdapterDomainLogic {
+        public static DevExpress.ExpressApp.Model.IModelList<Vallera.Persistent.Base.ModelAdapter.IModelOptionsGridView> Get_ModelAdapters(IModelNode node) {
+            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.IModelList<Vallera.Persistent.Base.ModelAdapter.IModelOptionsGridView>>(node, "ModelAdapters");
+        }
+    }
+}

@@ -1,0 +1,19 @@
+// Stand-in for the extension framework's domain-logic class ModelMergedViewValueInfoLogic.
+using System;
+using System.Collections.Generic;
+using DevExpress.ExpressApp.Model;
+using DevExpress.ExpressApp.Model.Core;
+
+namespace Vallera.Persistent.Base.ModelAdapter {
+    public class ModelMergedViewValueInfoLogic {
+        public static DevExpress.ExpressApp.Model.Core.ModelValueInfo Get_ModelValueInfo(IModelNode node) {
+            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.Core.ModelValueInfo>(node, "ModelValueInfo");
+        }
+        public static IEnumerable<string> Get_Names(IModelNode node) {
+            return ModelNode.GetOwnValue<IEnumerable<string>>(node, "Names");
+        }
+        public static bool Get_NodeEnabled(IModelNode node) {
+            return ModelNode.GetOwnValue<bool>(node, "NodeEnabled");
+        }
+    }
+}

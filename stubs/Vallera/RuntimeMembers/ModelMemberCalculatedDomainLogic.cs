@@ -1,0 +1,11 @@
+// Stand-in for the extension framework's domain-logic class ModelMemberCalculatedDomainLogic.
+using DevExpress.ExpressApp.Model;
+using DevExpress.ExpressApp.Model.Core;
+
+namespace Vallera.Persistent.Base.RuntimeMembers.Model {
+    public class ModelMemberCalculatedDomainLogic {
+        public static DevExpress.ExpressApp.DC.IMemberInfo Get_MemberInfo(IModelNode node) {
+            return ModelNode.GetOwnValue<DevExpress.ExpressApp.DC.IMemberInfo>(node, "MemberInfo");
+        }
+    }
+}

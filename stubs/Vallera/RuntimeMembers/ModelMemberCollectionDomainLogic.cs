@@ -1,0 +1,16 @@
+// Stand-in for the extension framework's domain-logic class ModelMemberCollectionDomainLogic.
+using System;
+using System.Collections.Generic;
+using DevExpress.ExpressApp.Model;
+using DevExpress.ExpressApp.Model.Core;
+
+namespace Vallera.Persistent.Base.RuntimeMembers.Model.Collections {
+    public class ModelMemberCollectionDomainLogic {
+        public static DevExpress.ExpressApp.Model.IModelList<DevExpress.ExpressApp.Model.IModelClass> Get_CollectionTypes(IModelNode node) {
+            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.IModelList<DevExpress.ExpressApp.Model.IModelClass>>(node, "CollectionTypes");
+        }
+        public static Type Get_Type(IModelNode node) {
+            return ModelNode.GetOwnValue<Type>(node, "Type");
+        }
+    }
+}

@@ -1,0 +1,19 @@
+// Stand-in for the extension framework's domain-logic class ModelMemberModelMemberDomainLogic.
+using System;
+using System.Collections.Generic;
+using DevExpress.ExpressApp.Model;
+using DevExpress.ExpressApp.Model.Core;
+
+namespace Vallera.Persistent.Base.RuntimeMembers.Model {
+    public class ModelMemberModelMemberDomainLogic {
+        public static DevExpress.ExpressApp.DC.IMemberInfo Get_MemberInfo(IModelNode node) {
+            return ModelNode.GetOwnValue<DevExpress.ExpressApp.DC.IMemberInfo>(node, "MemberInfo");
+        }
+        public static string Get_ModelNodePath(IModelNode node) {
+            return ModelNode.GetOwnValue<string>(node, "ModelNodePath");
+        }
+        public static Type Get_Type(IModelNode node) {
+            return ModelNode.GetOwnValue<Type>(node, "Type");
+        }
+    }
+}

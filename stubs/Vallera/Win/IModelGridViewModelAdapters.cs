@@ -1,0 +1,7 @@
+// Stand-in for the extension framework's model interface IModelGridViewModelAdapters.
+using DevExpress.ExpressApp.Model;
+
+namespace Vallera.ExpressApp.Win.ListEditors.GridListEditors.AdvBandedView.Model {
+    public interface IModelGridViewModelAdapters : IModelNode {
+    }
+}

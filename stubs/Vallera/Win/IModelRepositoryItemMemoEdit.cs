@@ -1,0 +1,7 @@
+// Stand-in for the extension framework's model interface IModelRepositoryItemMemoEdit.
+using DevExpress.ExpressApp.Model;
+
+namespace Vallera.ExpressApp.Win.ListEditors.GridListEditors.ColumnView.RepositoryItems {
+    public interface IModelRepositoryItemMemoEdit : IModelNode {
+    }
+}
