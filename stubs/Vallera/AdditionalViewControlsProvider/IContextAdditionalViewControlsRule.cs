@@ -1,6 +1,7 @@
 // Stand-in for the extension framework's interface IContextAdditionalViewControlsRule.
 using System;
 using DevExpress.ExpressApp.Model;
+using DevExpress.ExpressApp.Editors;
 using Vallera.Persistent.Base.Logic.Model;
 
 namespace Vallera.ExpressApp.AdditionalViewControlsProvider.Logic {

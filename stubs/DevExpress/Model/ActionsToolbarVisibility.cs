@@ -1,0 +1,8 @@
+// Stand-in for the framework's enumeration ActionsToolbarVisibility.
+
+namespace DevExpress.ExpressApp.Templates {
+    public enum ActionsToolbarVisibility {
+        Hide,
+        Default,
+    }
+}

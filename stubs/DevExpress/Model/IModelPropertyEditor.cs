@@ -1,0 +1,7 @@
+// Stand-in for the framework's model interface IModelPropertyEditor.
+using DevExpress.ExpressApp.Model;
+
+namespace DevExpress.ExpressApp.Model {
+    public interface IModelPropertyEditor : IModelNode {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the framework's enumeration ViewEditMode.
+
+namespace DevExpress.ExpressApp.Editors {
+    public enum ViewEditMode {
+        Default,
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the framework's enumeration HKeyPrefix.
+
+namespace DevExpress.Utils {
+    public enum HKeyPrefix {
+        Default,
+    }
+}

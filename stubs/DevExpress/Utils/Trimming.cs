@@ -1,0 +1,7 @@
+// Stand-in for the framework's enumeration Trimming.
+
+namespace DevExpress.Utils {
+    public enum Trimming {
+        Default,
+    }
+}
