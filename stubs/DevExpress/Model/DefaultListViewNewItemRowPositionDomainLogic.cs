@@ -3,8 +3,8 @@ using DevExpress.ExpressApp.Model.Core;
 
 namespace DevExpress.ExpressApp.Model {
     public class DefaultListViewNewItemRowPositionDomainLogic {
-        public static DevExpress.ExpressApp.Model.NewItemRowPosition Get_DefaultListViewNewItemRowPosition(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.NewItemRowPosition>(node, "DefaultListViewNewItemRowPosition");
+        public static NewItemRowPosition Get_DefaultListViewNewItemRowPosition(IModelNode node) {
+            return ModelNode.GetOwnValue<NewItemRowPosition>(node, "DefaultListViewNewItemRowPosition");
         }
     }
 }

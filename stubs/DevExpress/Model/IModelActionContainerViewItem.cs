@@ -1,6 +1,6 @@
 // Stand-in for the framework's model interface IModelActionContainerViewItem.
 
 namespace DevExpress.ExpressApp.Model {
-    public interface IModelActionContainerViewItem : IModelNode, DevExpress.ExpressApp.Model.IModelViewItem {
+    public interface IModelActionContainerViewItem : IModelNode, IModelViewItem {
     }
 }

@@ -3,10 +3,10 @@ using DevExpress.ExpressApp.Model.Core;
 
 namespace DevExpress.ExpressApp.Model {
     public class IModelActionLinkLogic {
-        public static DevExpress.ExpressApp.Model.IModelAction Get_Action(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.IModelAction>(node, "Action");
+        public static IModelAction Get_Action(IModelNode node) {
+            return ModelNode.GetOwnValue<IModelAction>(node, "Action");
         }
-        public static void Set_Action(IModelNode node, DevExpress.ExpressApp.Model.IModelAction value) {
+        public static void Set_Action(IModelNode node, IModelAction value) {
             ((ModelNode)node).SetValue("Action", value);
         }
     }

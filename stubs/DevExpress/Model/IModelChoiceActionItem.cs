@@ -1,6 +1,6 @@
 // Stand-in for the framework's model interface IModelChoiceActionItem.
 
 namespace DevExpress.ExpressApp.Model {
-    public interface IModelChoiceActionItem : IModelNode, DevExpress.ExpressApp.Model.IModelBaseChoiceActionItem {
+    public interface IModelChoiceActionItem : IModelNode, IModelBaseChoiceActionItem {
     }
 }

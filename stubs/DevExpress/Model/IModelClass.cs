@@ -9,8 +9,8 @@ namespace DevExpress.ExpressApp.Model {
         IModelBOModelClassMembers OwnMembers { get; }
         string KeyProperty { get; set; }
         Type EditorType { get; set; }
-        DevExpress.ExpressApp.Model.IModelDetailView DefaultDetailView { get; set; }
-        DevExpress.ExpressApp.Model.MasterDetailMode DefaultListViewMasterDetailMode { get; set; }
+        IModelDetailView DefaultDetailView { get; set; }
+        MasterDetailMode DefaultListViewMasterDetailMode { get; set; }
         string DefaultListViewImage { get; set; }
         string ObjectCaptionFormat { get; set; }
         string DefaultDetailViewImage { get; set; }

@@ -1,27 +1,29 @@
 // Stand-in for the framework's model interface IModelCommonMemberViewItem.
 using System;
 using System.Collections.Generic;
+using DevExpress.ExpressApp.Editors;
+using DevExpress.Persistent.Base;
 
 namespace DevExpress.ExpressApp.Model {
     public interface IModelCommonMemberViewItem : IModelNode {
         string EditMask { get; set; }
-        DevExpress.ExpressApp.Editors.EditMaskType EditMaskType { get; set; }
+        EditMaskType EditMaskType { get; set; }
         bool IsPassword { get; set; }
         string DisplayFormat { get; set; }
         string Caption { get; set; }
         int RowCount { get; set; }
         bool AllowEdit { get; set; }
         string LookupProperty { get; set; }
-        DevExpress.Persistent.Base.DataSourcePropertyIsNullMode DataSourcePropertyIsNullMode { get; set; }
+        DataSourcePropertyIsNullMode DataSourcePropertyIsNullMode { get; set; }
         string DataSourcePropertyIsNullCriteria { get; set; }
         string DataSourceCriteria { get; set; }
         string CaptionForTrue { get; set; }
         string CaptionForFalse { get; set; }
         string ImageForTrue { get; set; }
         string ImageForFalse { get; set; }
-        DevExpress.Persistent.Base.ImageSizeMode ImageSizeMode { get; set; }
+        ImageSizeMode ImageSizeMode { get; set; }
         string PredefinedValues { get; set; }
-        DevExpress.Persistent.Base.LookupEditorMode LookupEditorMode { get; set; }
+        LookupEditorMode LookupEditorMode { get; set; }
         bool ImmediatePostData { get; set; }
         IEnumerable<Type> PropertyEditorTypes { get; }
         Type PropertyEditorType { get; set; }

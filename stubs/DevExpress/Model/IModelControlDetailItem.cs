@@ -1,6 +1,6 @@
 // Stand-in for the framework's model interface IModelControlDetailItem.
 
 namespace DevExpress.ExpressApp.Model {
-    public interface IModelControlDetailItem : IModelNode, DevExpress.ExpressApp.Model.IModelViewItem {
+    public interface IModelControlDetailItem : IModelNode, IModelViewItem {
     }
 }

@@ -1,6 +1,6 @@
 // Stand-in for the framework's model interface IModelFormState.
 
 namespace DevExpress.ExpressApp.Model {
-    public interface IModelFormState : IModelNode, DevExpress.ExpressApp.Model.IModelTemplateCustomization {
+    public interface IModelFormState : IModelNode, IModelTemplateCustomization {
     }
 }

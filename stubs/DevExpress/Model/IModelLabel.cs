@@ -1,6 +1,6 @@
 // Stand-in for the framework's model interface IModelLabel.
 
 namespace DevExpress.ExpressApp.Model {
-    public interface IModelLabel : IModelNode, DevExpress.ExpressApp.Model.IModelViewLayoutElement {
+    public interface IModelLabel : IModelNode, IModelViewLayoutElement {
     }
 }

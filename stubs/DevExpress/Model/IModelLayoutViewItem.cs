@@ -1,6 +1,6 @@
 // Stand-in for the framework's model interface IModelLayoutViewItem.
 
 namespace DevExpress.ExpressApp.Model {
-    public interface IModelLayoutViewItem : IModelNode, DevExpress.ExpressApp.Model.IModelViewLayoutElement {
+    public interface IModelLayoutViewItem : IModelNode, IModelViewLayoutElement {
     }
 }

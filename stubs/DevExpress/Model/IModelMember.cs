@@ -1,28 +1,30 @@
 // Stand-in for the framework's model interface IModelMember.
 using System;
 using System.Collections.Generic;
+using DevExpress.ExpressApp.Editors;
+using DevExpress.Persistent.Base;
 
 namespace DevExpress.ExpressApp.Model {
     public interface IModelMember : IModelNode {
         string Name { get; set; }
         string EditMask { get; set; }
-        DevExpress.ExpressApp.Editors.EditMaskType EditMaskType { get; set; }
+        EditMaskType EditMaskType { get; set; }
         bool IsPassword { get; set; }
         string DisplayFormat { get; set; }
         string Caption { get; set; }
         int RowCount { get; set; }
         bool AllowEdit { get; set; }
         string LookupProperty { get; set; }
-        DevExpress.Persistent.Base.DataSourcePropertyIsNullMode DataSourcePropertyIsNullMode { get; set; }
+        DataSourcePropertyIsNullMode DataSourcePropertyIsNullMode { get; set; }
         string DataSourcePropertyIsNullCriteria { get; set; }
         string DataSourceCriteria { get; set; }
         string CaptionForTrue { get; set; }
         string CaptionForFalse { get; set; }
         string ImageForTrue { get; set; }
         string ImageForFalse { get; set; }
-        DevExpress.Persistent.Base.ImageSizeMode ImageSizeMode { get; set; }
+        ImageSizeMode ImageSizeMode { get; set; }
         string PredefinedValues { get; set; }
-        DevExpress.Persistent.Base.LookupEditorMode LookupEditorMode { get; set; }
+        LookupEditorMode LookupEditorMode { get; set; }
         bool ImmediatePostData { get; set; }
         System.Collections.Generic.IEnumerable<System.Type> PropertyEditorTypes { get; }
         System.Type PropertyEditorType { get; set; }

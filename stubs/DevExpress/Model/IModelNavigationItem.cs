@@ -2,6 +2,6 @@
 using DevExpress.ExpressApp.Model;
 
 namespace DevExpress.ExpressApp.SystemModule {
-    public interface IModelNavigationItem : IModelNode, DevExpress.ExpressApp.Model.IModelBaseChoiceActionItem {
+    public interface IModelNavigationItem : IModelNode, IModelBaseChoiceActionItem {
     }
 }

@@ -1,6 +1,6 @@
 // Stand-in for the framework's model interface IModelSeparator.
 
 namespace DevExpress.ExpressApp.Model {
-    public interface IModelSeparator : IModelNode, DevExpress.ExpressApp.Model.IModelViewLayoutElement {
+    public interface IModelSeparator : IModelNode, IModelViewLayoutElement {
     }
 }

@@ -1,6 +1,6 @@
 // Stand-in for the framework's model interface IModelSplitter.
 
 namespace DevExpress.ExpressApp.Model {
-    public interface IModelSplitter : IModelNode, DevExpress.ExpressApp.Model.IModelViewLayoutElement {
+    public interface IModelSplitter : IModelNode, IModelViewLayoutElement {
     }
 }

@@ -1,6 +1,6 @@
 // Stand-in for the framework's model interface IModelStaticImage.
 
 namespace DevExpress.ExpressApp.Model {
-    public interface IModelStaticImage : IModelNode, DevExpress.ExpressApp.Model.IModelViewItem {
+    public interface IModelStaticImage : IModelNode, IModelViewItem {
     }
 }

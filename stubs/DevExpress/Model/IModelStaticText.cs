@@ -1,6 +1,6 @@
 // Stand-in for the framework's model interface IModelStaticText.
 
 namespace DevExpress.ExpressApp.Model {
-    public interface IModelStaticText : IModelNode, DevExpress.ExpressApp.Model.IModelViewItem {
+    public interface IModelStaticText : IModelNode, IModelViewItem {
     }
 }

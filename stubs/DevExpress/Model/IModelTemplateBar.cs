@@ -1,6 +1,6 @@
 // Stand-in for the framework's model interface IModelTemplateBar.
 
 namespace DevExpress.ExpressApp.Model {
-    public interface IModelTemplateBar : IModelNode, DevExpress.ExpressApp.Model.IModelTemplateCustomization {
+    public interface IModelTemplateBar : IModelNode, IModelTemplateCustomization {
     }
 }

@@ -1,6 +1,6 @@
 // Stand-in for the framework's model interface IModelTemplateBarItem.
 
 namespace DevExpress.ExpressApp.Model {
-    public interface IModelTemplateBarItem : IModelNode, DevExpress.ExpressApp.Model.IModelTemplateCustomization {
+    public interface IModelTemplateBarItem : IModelNode, IModelTemplateCustomization {
     }
 }

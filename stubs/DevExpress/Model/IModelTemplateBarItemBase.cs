@@ -1,6 +1,6 @@
 // Stand-in for the framework's model interface IModelTemplateBarItemBase.
 
 namespace DevExpress.ExpressApp.Model {
-    public interface IModelTemplateBarItemBase : IModelNode, DevExpress.ExpressApp.Model.IModelTemplateCustomization {
+    public interface IModelTemplateBarItemBase : IModelNode, IModelTemplateCustomization {
     }
 }

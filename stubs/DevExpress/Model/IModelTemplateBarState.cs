@@ -1,6 +1,6 @@
 // Stand-in for the framework's model interface IModelTemplateBarState.
 
 namespace DevExpress.ExpressApp.Model {
-    public interface IModelTemplateBarState : IModelNode, DevExpress.ExpressApp.Model.IModelTemplateCustomization {
+    public interface IModelTemplateBarState : IModelNode, IModelTemplateCustomization {
     }
 }

@@ -1,6 +1,6 @@
 // Stand-in for the framework's model interface IModelTemplateNavBarCustomization.
 
 namespace DevExpress.ExpressApp.Model {
-    public interface IModelTemplateNavBarCustomization : IModelNode, DevExpress.ExpressApp.Model.IModelTemplateCustomization {
+    public interface IModelTemplateNavBarCustomization : IModelNode, IModelTemplateCustomization {
     }
 }

@@ -1,6 +1,6 @@
 // Stand-in for the framework's model interface IModelTemplateXtraBarsCustomization.
 
 namespace DevExpress.ExpressApp.Model {
-    public interface IModelTemplateXtraBarsCustomization : IModelNode, DevExpress.ExpressApp.Model.IModelTemplateCustomization {
+    public interface IModelTemplateXtraBarsCustomization : IModelNode, IModelTemplateCustomization {
     }
 }

@@ -11,14 +11,14 @@ namespace DevExpress.ExpressApp.Model {
         public static string Get_ConfirmationMessage(IModelNode node) {
             return ModelNode.GetOwnValue<string>(node, "ConfirmationMessage");
         }
-        public static DevExpress.ExpressApp.Model.IModelController Get_Controller(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.IModelController>(node, "Controller");
+        public static IModelController Get_Controller(IModelNode node) {
+            return ModelNode.GetOwnValue<IModelController>(node, "Controller");
         }
-        public static DevExpress.ExpressApp.Model.DefaultItemMode Get_DefaultItemMode(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.DefaultItemMode>(node, "DefaultItemMode");
+        public static DefaultItemMode Get_DefaultItemMode(IModelNode node) {
+            return ModelNode.GetOwnValue<DefaultItemMode>(node, "DefaultItemMode");
         }
-        public static DevExpress.ExpressApp.Model.ImageMode Get_ImageMode(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.ImageMode>(node, "ImageMode");
+        public static ImageMode Get_ImageMode(IModelNode node) {
+            return ModelNode.GetOwnValue<ImageMode>(node, "ImageMode");
         }
         public static string Get_ImageName(IModelNode node) {
             return ModelNode.GetOwnValue<string>(node, "ImageName");
@@ -26,14 +26,14 @@ namespace DevExpress.ExpressApp.Model {
         public static string Get_NullValuePrompt(IModelNode node) {
             return ModelNode.GetOwnValue<string>(node, "NullValuePrompt");
         }
-        public static DevExpress.ExpressApp.Model.ActionItemPaintStyle Get_PaintStyle(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.ActionItemPaintStyle>(node, "PaintStyle");
+        public static ActionItemPaintStyle Get_PaintStyle(IModelNode node) {
+            return ModelNode.GetOwnValue<ActionItemPaintStyle>(node, "PaintStyle");
         }
         public static bool Get_QuickAccess(IModelNode node) {
             return ModelNode.GetOwnValue<bool>(node, "QuickAccess");
         }
-        public static DevExpress.ExpressApp.Model.SelectionDependencyType Get_SelectionDependencyType(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.SelectionDependencyType>(node, "SelectionDependencyType");
+        public static SelectionDependencyType Get_SelectionDependencyType(IModelNode node) {
+            return ModelNode.GetOwnValue<SelectionDependencyType>(node, "SelectionDependencyType");
         }
         public static string Get_ShortCaption(IModelNode node) {
             return ModelNode.GetOwnValue<string>(node, "ShortCaption");
@@ -50,17 +50,17 @@ namespace DevExpress.ExpressApp.Model {
         public static string Get_TargetObjectsCriteria(IModelNode node) {
             return ModelNode.GetOwnValue<string>(node, "TargetObjectsCriteria");
         }
-        public static DevExpress.ExpressApp.Model.TargetObjectsCriteriaMode Get_TargetObjectsCriteriaMode(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.TargetObjectsCriteriaMode>(node, "TargetObjectsCriteriaMode");
+        public static TargetObjectsCriteriaMode Get_TargetObjectsCriteriaMode(IModelNode node) {
+            return ModelNode.GetOwnValue<TargetObjectsCriteriaMode>(node, "TargetObjectsCriteriaMode");
         }
         public static string Get_TargetViewId(IModelNode node) {
             return ModelNode.GetOwnValue<string>(node, "TargetViewId");
         }
-        public static DevExpress.ExpressApp.Model.Nesting Get_TargetViewNesting(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.Nesting>(node, "TargetViewNesting");
+        public static Nesting Get_TargetViewNesting(IModelNode node) {
+            return ModelNode.GetOwnValue<Nesting>(node, "TargetViewNesting");
         }
-        public static DevExpress.ExpressApp.Model.ViewType Get_TargetViewType(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.ViewType>(node, "TargetViewType");
+        public static ViewType Get_TargetViewType(IModelNode node) {
+            return ModelNode.GetOwnValue<ViewType>(node, "TargetViewType");
         }
         public static string Get_ToolTip(IModelNode node) {
             return ModelNode.GetOwnValue<string>(node, "ToolTip");

@@ -6,8 +6,8 @@ using DevExpress.ExpressApp.Model.Core;
 
 namespace DevExpress.ExpressApp.Model {
     public class ModelBOModelLogic {
-        public static DevExpress.ExpressApp.Model.IModelClass GetClass(IModelNode node, Type type) {
-            return ((IEnumerable<DevExpress.ExpressApp.Model.IModelClass>)node).FirstOrDefault(c => ((ModelNode)c).Id == type.FullName);
+        public static IModelClass GetClass(IModelNode node, Type type) {
+            return ((IEnumerable<IModelClass>)node).FirstOrDefault(c => ((ModelNode)c).Id == type.FullName);
         }
     }
 }

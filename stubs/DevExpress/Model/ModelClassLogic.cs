@@ -6,18 +6,18 @@ using System.Linq;
 
 namespace DevExpress.ExpressApp.Model {
     public class ModelClassLogic {
-        public static DevExpress.ExpressApp.Model.IModelMember FindMember(IModelNode node, string memberName) {
+        public static IModelMember FindMember(IModelNode node, string memberName) {
             return FindOwnMember(node, memberName);
         }
-        public static DevExpress.ExpressApp.Model.IModelMember FindOwnMember(IModelNode node, string memberName) {
+        public static IModelMember FindOwnMember(IModelNode node, string memberName) {
             var members = ((ModelNode)node)["OwnMembers"];
             return members == null ? null : (IModelMember)members[memberName];
         }
-        public static DevExpress.ExpressApp.Model.IModelList<DevExpress.ExpressApp.Model.IModelMember> Get_AllMembers(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.IModelList<DevExpress.ExpressApp.Model.IModelMember>>(node, "AllMembers");
+        public static IModelList<IModelMember> Get_AllMembers(IModelNode node) {
+            return ModelNode.GetOwnValue<IModelList<IModelMember>>(node, "AllMembers");
         }
-        public static DevExpress.ExpressApp.Model.IModelClass Get_BaseClass(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.IModelClass>(node, "BaseClass");
+        public static IModelClass Get_BaseClass(IModelNode node) {
+            return ModelNode.GetOwnValue<IModelClass>(node, "BaseClass");
         }
         public static string Get_DefaultDetailViewImage(IModelNode node) {
             return ModelNode.GetOwnValue<string>(node, "DefaultDetailViewImage");
@@ -28,8 +28,8 @@ namespace DevExpress.ExpressApp.Model {
         public static string Get_DefaultListViewImage(IModelNode node) {
             return ModelNode.GetOwnValue<string>(node, "DefaultListViewImage");
         }
-        public static DevExpress.ExpressApp.Model.MasterDetailMode Get_DefaultListViewMasterDetailMode(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.MasterDetailMode>(node, "DefaultListViewMasterDetailMode");
+        public static MasterDetailMode Get_DefaultListViewMasterDetailMode(IModelNode node) {
+            return ModelNode.GetOwnValue<MasterDetailMode>(node, "DefaultListViewMasterDetailMode");
         }
         public static string Get_DefaultProperty(IModelNode node) {
             return ModelNode.GetOwnValue<string>(node, "DefaultProperty");

@@ -5,8 +5,8 @@ using System.Linq;
 
 namespace DevExpress.ExpressApp.Model {
     public class ModelColumnsDomainLogic {
-        public static IList<DevExpress.ExpressApp.Model.IModelColumn> GetVisibleColumns(IModelNode node) {
-            return ((IEnumerable<DevExpress.ExpressApp.Model.IModelColumn>)node).ToList();
+        public static IList<IModelColumn> GetVisibleColumns(IModelNode node) {
+            return ((IEnumerable<IModelColumn>)node).ToList();
         }
     }
 }

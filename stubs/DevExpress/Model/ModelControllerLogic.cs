@@ -3,8 +3,8 @@ using DevExpress.ExpressApp.Model.Core;
 
 namespace DevExpress.ExpressApp.Model {
     public class ModelControllerLogic {
-        public static DevExpress.ExpressApp.Model.IModelController Get_BaseController(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.IModelController>(node, "BaseController");
+        public static IModelController Get_BaseController(IModelNode node) {
+            return ModelNode.GetOwnValue<IModelController>(node, "BaseController");
         }
     }
 }

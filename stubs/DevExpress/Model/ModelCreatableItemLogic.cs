@@ -9,10 +9,10 @@ namespace DevExpress.ExpressApp.Model {
         public static string Get_ImageName(IModelNode node) {
             return ModelNode.GetOwnValue<string>(node, "ImageName");
         }
-        public static DevExpress.ExpressApp.Model.IModelClass Get_ModelClass(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.IModelClass>(node, "ModelClass");
+        public static IModelClass Get_ModelClass(IModelNode node) {
+            return ModelNode.GetOwnValue<IModelClass>(node, "ModelClass");
         }
-        public static void Set_ModelClass(IModelNode node, DevExpress.ExpressApp.Model.IModelClass value) {
+        public static void Set_ModelClass(IModelNode node, IModelClass value) {
             ((ModelNode)node).SetValue("ModelClass", value);
         }
     }

@@ -3,8 +3,8 @@ using DevExpress.ExpressApp.Model.Core;
 
 namespace DevExpress.ExpressApp.Model {
     public class ModelDetailViewDefaultFocusedItemLogic {
-        public static DevExpress.ExpressApp.Model.IModelViewItem Get_DefaultFocusedItem(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.IModelViewItem>(node, "DefaultFocusedItem");
+        public static IModelViewItem Get_DefaultFocusedItem(IModelNode node) {
+            return ModelNode.GetOwnValue<IModelViewItem>(node, "DefaultFocusedItem");
         }
     }
 }

@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using DevExpress.ExpressApp.Model.Core;
+using DevExpress.Utils;
 
 namespace DevExpress.ExpressApp.Model {
     public class ModelLayoutGroupLogic {
@@ -14,8 +15,8 @@ namespace DevExpress.ExpressApp.Model {
         public static string Get_ToolTip(IModelNode node) {
             return ModelNode.GetOwnValue<string>(node, "ToolTip");
         }
-        public static DevExpress.Utils.ToolTipIconType Get_ToolTipIconType(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.Utils.ToolTipIconType>(node, "ToolTipIconType");
+        public static ToolTipIconType Get_ToolTipIconType(IModelNode node) {
+            return ModelNode.GetOwnValue<ToolTipIconType>(node, "ToolTipIconType");
         }
         public static string Get_ToolTipTitle(IModelNode node) {
             return ModelNode.GetOwnValue<string>(node, "ToolTipTitle");

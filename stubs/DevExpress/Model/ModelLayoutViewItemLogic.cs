@@ -2,26 +2,27 @@
 using System;
 using System.Collections.Generic;
 using DevExpress.ExpressApp.Model.Core;
+using DevExpress.Utils;
 
 namespace DevExpress.ExpressApp.Model {
     public class ModelLayoutViewItemLogic {
-        public static DevExpress.ExpressApp.Model.StaticHorizontalAlign Get_HorizontalAlign(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.StaticHorizontalAlign>(node, "HorizontalAlign");
+        public static StaticHorizontalAlign Get_HorizontalAlign(IModelNode node) {
+            return ModelNode.GetOwnValue<StaticHorizontalAlign>(node, "HorizontalAlign");
         }
         public static string Get_ToolTip(IModelNode node) {
             return ModelNode.GetOwnValue<string>(node, "ToolTip");
         }
-        public static DevExpress.Utils.ToolTipIconType Get_ToolTipIconType(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.Utils.ToolTipIconType>(node, "ToolTipIconType");
+        public static ToolTipIconType Get_ToolTipIconType(IModelNode node) {
+            return ModelNode.GetOwnValue<ToolTipIconType>(node, "ToolTipIconType");
         }
         public static string Get_ToolTipTitle(IModelNode node) {
             return ModelNode.GetOwnValue<string>(node, "ToolTipTitle");
         }
-        public static DevExpress.ExpressApp.Model.StaticVerticalAlign Get_VerticalAlign(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.StaticVerticalAlign>(node, "VerticalAlign");
+        public static StaticVerticalAlign Get_VerticalAlign(IModelNode node) {
+            return ModelNode.GetOwnValue<StaticVerticalAlign>(node, "VerticalAlign");
         }
-        public static DevExpress.ExpressApp.Model.IModelList<DevExpress.ExpressApp.Model.IModelViewItem> Get_ViewItems(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.IModelList<DevExpress.ExpressApp.Model.IModelViewItem>>(node, "ViewItems");
+        public static IModelList<IModelViewItem> Get_ViewItems(IModelNode node) {
+            return ModelNode.GetOwnValue<IModelList<IModelViewItem>>(node, "ViewItems");
         }
     }
 }

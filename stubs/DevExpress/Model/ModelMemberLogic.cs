@@ -3,11 +3,14 @@ using System;
 using System.Collections.Generic;
 using DevExpress.ExpressApp.Model;
 using DevExpress.ExpressApp.Model.Core;
+using DevExpress.ExpressApp.DC;
+using DevExpress.ExpressApp.Editors;
+using DevExpress.Persistent.Base;
 
 namespace DevExpress.ExpressApp.Model.DomainLogics {
     public class ModelMemberLogic {
-        public static DevExpress.ExpressApp.Model.AllowAdd Get_AllowAdd(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.AllowAdd>(node, "AllowAdd");
+        public static AllowAdd Get_AllowAdd(IModelNode node) {
+            return ModelNode.GetOwnValue<AllowAdd>(node, "AllowAdd");
         }
         public static bool Get_AllowClear(IModelNode node) {
             return ModelNode.GetOwnValue<bool>(node, "AllowClear");
@@ -33,8 +36,8 @@ namespace DevExpress.ExpressApp.Model.DomainLogics {
         public static string Get_EditMask(IModelNode node) {
             return ModelNode.GetOwnValue<string>(node, "EditMask");
         }
-        public static DevExpress.ExpressApp.Editors.EditMaskType Get_EditMaskType(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Editors.EditMaskType>(node, "EditMaskType");
+        public static EditMaskType Get_EditMaskType(IModelNode node) {
+            return ModelNode.GetOwnValue<EditMaskType>(node, "EditMaskType");
         }
         public static bool Get_ImmediatePostData(IModelNode node) {
             return ModelNode.GetOwnValue<bool>(node, "ImmediatePostData");
@@ -54,17 +57,17 @@ namespace DevExpress.ExpressApp.Model.DomainLogics {
         public static bool? Get_IsVisibleInLookupListView(IModelNode node) {
             return ModelNode.GetOwnValue<bool?>(node, "IsVisibleInLookupListView");
         }
-        public static DevExpress.Persistent.Base.LookupEditorMode Get_LookupEditorMode(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.Persistent.Base.LookupEditorMode>(node, "LookupEditorMode");
+        public static LookupEditorMode Get_LookupEditorMode(IModelNode node) {
+            return ModelNode.GetOwnValue<LookupEditorMode>(node, "LookupEditorMode");
         }
         public static string Get_LookupProperty(IModelNode node) {
             return ModelNode.GetOwnValue<string>(node, "LookupProperty");
         }
-        public static DevExpress.ExpressApp.DC.IMemberInfo Get_MemberInfo(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.ExpressApp.DC.IMemberInfo>(node, "MemberInfo");
+        public static IMemberInfo Get_MemberInfo(IModelNode node) {
+            return ModelNode.GetOwnValue<IMemberInfo>(node, "MemberInfo");
         }
-        public static DevExpress.ExpressApp.Model.IModelClass Get_ModelClass(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.IModelClass>(node, "ModelClass");
+        public static IModelClass Get_ModelClass(IModelNode node) {
+            return ModelNode.GetOwnValue<IModelClass>(node, "ModelClass");
         }
         public static Type Get_PropertyEditorType(IModelNode node) {
             return ModelNode.GetOwnValue<Type>(node, "PropertyEditorType");

@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using DevExpress.ExpressApp.Model;
 using DevExpress.ExpressApp.Model.Core;
+using DevExpress.Persistent.Base;
 
 namespace DevExpress.ExpressApp.Model.DomainLogics {
     public class ModelMemberViewItemDomainLogic {
@@ -24,20 +25,20 @@ namespace DevExpress.ExpressApp.Model.DomainLogics {
         public static int Get_ImageEditorFixedWidth(IModelNode node) {
             return ModelNode.GetOwnValue<int>(node, "ImageEditorFixedWidth");
         }
-        public static DevExpress.Persistent.Base.ImageEditorMode Get_ImageEditorMode(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.Persistent.Base.ImageEditorMode>(node, "ImageEditorMode");
+        public static ImageEditorMode Get_ImageEditorMode(IModelNode node) {
+            return ModelNode.GetOwnValue<ImageEditorMode>(node, "ImageEditorMode");
         }
         public static int Get_MaxLength(IModelNode node) {
             return ModelNode.GetOwnValue<int>(node, "MaxLength");
         }
-        public static DevExpress.ExpressApp.Model.IModelMember Get_ModelMember(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.IModelMember>(node, "ModelMember");
+        public static IModelMember Get_ModelMember(IModelNode node) {
+            return ModelNode.GetOwnValue<IModelMember>(node, "ModelMember");
         }
-        public static DevExpress.ExpressApp.Model.IModelView Get_ParentView(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.IModelView>(node, "ParentView");
+        public static IModelView Get_ParentView(IModelNode node) {
+            return ModelNode.GetOwnValue<IModelView>(node, "ParentView");
         }
-        public static DevExpress.ExpressApp.Model.IModelList<DevExpress.ExpressApp.Model.IModelView> Get_Views(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.IModelList<DevExpress.ExpressApp.Model.IModelView>>(node, "Views");
+        public static IModelList<IModelView> Get_Views(IModelNode node) {
+            return ModelNode.GetOwnValue<IModelList<IModelView>>(node, "Views");
         }
         public static void Set_PropertyName(IModelNode node, string value) {
             ((ModelNode)node).SetValue("PropertyName", value);

@@ -5,14 +5,14 @@ using DevExpress.ExpressApp.Model.Core;
 
 namespace DevExpress.ExpressApp.Model {
     public class ModelMergedDViifferenceDomainLogic {
-        public static DevExpress.ExpressApp.Model.IModelList<DevExpress.ExpressApp.Model.IModelMergedDifferenceStrategy> Get_Strategies(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.IModelList<DevExpress.ExpressApp.Model.IModelMergedDifferenceStrategy>>(node, "Strategies");
+        public static IModelList<IModelMergedDifferenceStrategy> Get_Strategies(IModelNode node) {
+            return ModelNode.GetOwnValue<IModelList<IModelMergedDifferenceStrategy>>(node, "Strategies");
         }
-        public static DevExpress.ExpressApp.Model.IModelMergedDifferenceStrategy Get_Strategy(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.IModelMergedDifferenceStrategy>(node, "Strategy");
+        public static IModelMergedDifferenceStrategy Get_Strategy(IModelNode node) {
+            return ModelNode.GetOwnValue<IModelMergedDifferenceStrategy>(node, "Strategy");
         }
-        public static DevExpress.ExpressApp.Model.IModelList<DevExpress.ExpressApp.Model.IModelObjectView> Get_Views(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.IModelList<DevExpress.ExpressApp.Model.IModelObjectView>>(node, "Views");
+        public static IModelList<IModelObjectView> Get_Views(IModelNode node) {
+            return ModelNode.GetOwnValue<IModelList<IModelObjectView>>(node, "Views");
         }
     }
 }

@@ -2,14 +2,15 @@
 using System;
 using System.Collections.Generic;
 using DevExpress.ExpressApp.Model.Core;
+using DevExpress.ExpressApp.SystemModule;
 
 namespace DevExpress.ExpressApp.Model {
     public class ModelNavigationItemsDomainLogic {
-        public static DevExpress.ExpressApp.Model.IModelList<DevExpress.ExpressApp.SystemModule.IModelNavigationItem> Get_AllItems(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.IModelList<DevExpress.ExpressApp.SystemModule.IModelNavigationItem>>(node, "AllItems");
+        public static IModelList<IModelNavigationItem> Get_AllItems(IModelNode node) {
+            return ModelNode.GetOwnValue<IModelList<IModelNavigationItem>>(node, "AllItems");
         }
-        public static DevExpress.ExpressApp.SystemModule.IModelNavigationItem Get_StartupNavigationItem(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.ExpressApp.SystemModule.IModelNavigationItem>(node, "StartupNavigationItem");
+        public static IModelNavigationItem Get_StartupNavigationItem(IModelNode node) {
+            return ModelNode.GetOwnValue<IModelNavigationItem>(node, "StartupNavigationItem");
         }
     }
 }

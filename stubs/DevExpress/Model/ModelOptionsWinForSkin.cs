@@ -1,8 +1,9 @@
 // Stand-in for the framework's domain-logic class ModelOptionsWinForSkin.
+using DevExpress.XtraBars.Ribbon;
 
 namespace DevExpress.ExpressApp.Model {
     public class ModelOptionsWinForSkin {
-        public static void BeforeSet_FormStyle(IModelNode node, DevExpress.XtraBars.Ribbon.RibbonFormStyle value) {
+        public static void BeforeSet_FormStyle(IModelNode node, RibbonFormStyle value) {
         }
     }
 }

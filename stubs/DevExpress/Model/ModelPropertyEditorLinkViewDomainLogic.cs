@@ -6,11 +6,11 @@ using DevExpress.ExpressApp.Model.Core;
 
 namespace DevExpress.ExpressApp.SystemModule {
     public class ModelPropertyEditorLinkViewDomainLogic {
-        public static DevExpress.ExpressApp.Model.IModelListView Get_LinkView(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.IModelListView>(node, "LinkView");
+        public static IModelListView Get_LinkView(IModelNode node) {
+            return ModelNode.GetOwnValue<IModelListView>(node, "LinkView");
         }
-        public static DevExpress.ExpressApp.Model.IModelList<DevExpress.ExpressApp.Model.IModelListView> Get_LinkViews(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.IModelList<DevExpress.ExpressApp.Model.IModelListView>>(node, "LinkViews");
+        public static IModelList<IModelListView> Get_LinkViews(IModelNode node) {
+            return ModelNode.GetOwnValue<IModelList<IModelListView>>(node, "LinkViews");
         }
     }
 }

@@ -8,8 +8,8 @@ namespace DevExpress.ExpressApp.Model {
         public static string Get_Caption(IModelNode node) {
             return ModelNode.GetOwnValue<string>(node, "Caption");
         }
-        public static DevExpress.ExpressApp.Model.IModelList<DevExpress.ExpressApp.Model.IModelView> Get_Views(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.IModelList<DevExpress.ExpressApp.Model.IModelView>>(node, "Views");
+        public static IModelList<IModelView> Get_Views(IModelNode node) {
+            return ModelNode.GetOwnValue<IModelList<IModelView>>(node, "Views");
         }
     }
 }

@@ -11,11 +11,11 @@ namespace DevExpress.ExpressApp.Model {
         public static string Get_TargetViewId(IModelNode node) {
             return ModelNode.GetOwnValue<string>(node, "TargetViewId");
         }
-        public static DevExpress.ExpressApp.Model.Nesting Get_TargetViewNesting(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.Nesting>(node, "TargetViewNesting");
+        public static Nesting Get_TargetViewNesting(IModelNode node) {
+            return ModelNode.GetOwnValue<Nesting>(node, "TargetViewNesting");
         }
-        public static DevExpress.ExpressApp.Model.ViewType Get_TargetViewType(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.ViewType>(node, "TargetViewType");
+        public static ViewType Get_TargetViewType(IModelNode node) {
+            return ModelNode.GetOwnValue<ViewType>(node, "TargetViewType");
         }
     }
 }

@@ -2,10 +2,10 @@
 
 namespace DevExpress.ExpressApp.Model {
     public class ModelViewsDomainLogic {
-        public static DevExpress.ExpressApp.Model.IModelDetailView GetDefaultDetailView<T>(IModelNode node) {
+        public static IModelDetailView GetDefaultDetailView<T>(IModelNode node) {
             return null;
         }
-        public static DevExpress.ExpressApp.Model.IModelListView GetDefaultListView<T>(IModelNode node) {
+        public static IModelListView GetDefaultListView<T>(IModelNode node) {
             return null;
         }
     }

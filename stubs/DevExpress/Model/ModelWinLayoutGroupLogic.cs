@@ -1,10 +1,11 @@
 // Stand-in for the framework's domain-logic class ModelWinLayoutGroupLogic.
 using DevExpress.ExpressApp.Model.Core;
+using DevExpress.XtraLayout;
 
 namespace DevExpress.ExpressApp.Model {
     public class ModelWinLayoutGroupLogic {
-        public static DevExpress.XtraLayout.TextAlignModeGroup Get_TextAlignMode(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.XtraLayout.TextAlignModeGroup>(node, "TextAlignMode");
+        public static TextAlignModeGroup Get_TextAlignMode(IModelNode node) {
+            return ModelNode.GetOwnValue<TextAlignModeGroup>(node, "TextAlignMode");
         }
     }
 }

@@ -5,8 +5,8 @@ using DevExpress.ExpressApp.Model.Core;
 
 namespace DevExpress.ExpressApp.Model {
     public class ModelWindowControllerLogic {
-        public static DevExpress.ExpressApp.Model.WindowType Get_TargetWindowType(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.WindowType>(node, "TargetWindowType");
+        public static WindowType Get_TargetWindowType(IModelNode node) {
+            return ModelNode.GetOwnValue<WindowType>(node, "TargetWindowType");
         }
     }
 }

@@ -3,8 +3,8 @@ using DevExpress.ExpressApp.Model.Core;
 
 namespace DevExpress.ExpressApp.Model {
     public class NewItemRowPositionDomainLogic {
-        public static DevExpress.ExpressApp.Model.NewItemRowPosition Get_NewItemRowPosition(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.NewItemRowPosition>(node, "NewItemRowPosition");
+        public static NewItemRowPosition Get_NewItemRowPosition(IModelNode node) {
+            return ModelNode.GetOwnValue<NewItemRowPosition>(node, "NewItemRowPosition");
         }
     }
 }

@@ -1,5 +1,6 @@
 // Stand-in for the framework's domain-logic class WinLayoutManagerDetailViewOptionsLogic.
 using DevExpress.ExpressApp.Model.Core;
+using DevExpress.XtraLayout;
 
 namespace DevExpress.ExpressApp.Model {
     public class WinLayoutManagerDetailViewOptionsLogic {
@@ -24,11 +25,11 @@ namespace DevExpress.ExpressApp.Model {
         public static int Get_ItemToTabBorderDistance(IModelNode node) {
             return ModelNode.GetOwnValue<int>(node, "ItemToTabBorderDistance");
         }
-        public static DevExpress.XtraLayout.TextAlignModeGroup Get_TextAlignModeGroup(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.XtraLayout.TextAlignModeGroup>(node, "TextAlignModeGroup");
+        public static TextAlignModeGroup Get_TextAlignModeGroup(IModelNode node) {
+            return ModelNode.GetOwnValue<TextAlignModeGroup>(node, "TextAlignModeGroup");
         }
-        public static DevExpress.XtraLayout.TextAlignModeItem Get_TextAlignModeItem(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.XtraLayout.TextAlignModeItem>(node, "TextAlignModeItem");
+        public static TextAlignModeItem Get_TextAlignModeItem(IModelNode node) {
+            return ModelNode.GetOwnValue<TextAlignModeItem>(node, "TextAlignModeItem");
         }
         public static int Get_TextToControlDistance(IModelNode node) {
             return ModelNode.GetOwnValue<int>(node, "TextToControlDistance");

@@ -3,6 +3,6 @@ using DevExpress.ExpressApp.Model;
 
 namespace DevExpress.ExpressApp.Validation {
     public interface IModelApplicationValidation : IModelNode {
-        DevExpress.ExpressApp.Validation.IModelValidation Validation { get; }
+        IModelValidation Validation { get; }
     }
 }

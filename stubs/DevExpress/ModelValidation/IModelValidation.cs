@@ -1,8 +1,9 @@
 // Stand-in for the framework's model interface IModelValidation.
 using DevExpress.ExpressApp.Model;
+using DevExpress.Persistent.Validation;
 
 namespace DevExpress.ExpressApp.Validation {
     public interface IModelValidation : IModelNode {
-        DevExpress.Persistent.Validation.IModelValidationdDefaultErrorMessageTemplates ErrorMessageTemplates { get; }
+        IModelValidationdDefaultErrorMessageTemplates ErrorMessageTemplates { get; }
     }
 }

@@ -2,6 +2,6 @@
 using DevExpress.ExpressApp.Model;
 
 namespace Vallera.ExpressApp.AdditionalViewControlsProvider.Editors {
-    public interface IModelAdditionalViewControlsItem : IModelNode, DevExpress.ExpressApp.Model.IModelViewItem {
+    public interface IModelAdditionalViewControlsItem : IModelNode, IModelViewItem {
     }
 }

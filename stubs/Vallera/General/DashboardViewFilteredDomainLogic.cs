@@ -6,11 +6,11 @@ using DevExpress.ExpressApp.Model.Core;
 
 namespace Vallera.Persistent.Base.General.Controllers.Dashboard {
     public class DashboardViewFilteredDomainLogic {
-        public static DevExpress.ExpressApp.Model.IModelList<DevExpress.ExpressApp.Model.IModelListView> Get_DataSourceViews(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.IModelList<DevExpress.ExpressApp.Model.IModelListView>>(node, "DataSourceViews");
+        public static IModelList<IModelListView> Get_DataSourceViews(IModelNode node) {
+            return ModelNode.GetOwnValue<IModelList<IModelListView>>(node, "DataSourceViews");
         }
-        public static DevExpress.ExpressApp.Model.IModelList<DevExpress.ExpressApp.Model.IModelColumn> Get_FilteredColumns(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.IModelList<DevExpress.ExpressApp.Model.IModelColumn>>(node, "FilteredColumns");
+        public static IModelList<IModelColumn> Get_FilteredColumns(IModelNode node) {
+            return ModelNode.GetOwnValue<IModelList<IModelColumn>>(node, "FilteredColumns");
         }
     }
 }

@@ -2,6 +2,6 @@
 using DevExpress.ExpressApp.Model;
 
 namespace Vallera.Persistent.Base.General.Controllers.Dashboard {
-    public interface IModelDashboardReportViewItem : IModelNode, DevExpress.ExpressApp.Model.IModelViewItem {
+    public interface IModelDashboardReportViewItem : IModelNode, IModelViewItem {
     }
 }

@@ -2,6 +2,6 @@
 using DevExpress.ExpressApp.Model;
 
 namespace Vallera.Persistent.Base.General.Controllers.Dashboard {
-    public interface IModelDashboardViewItemEx : IModelNode, DevExpress.ExpressApp.Model.IModelViewItem {
+    public interface IModelDashboardViewItemEx : IModelNode, IModelViewItem {
     }
 }

@@ -6,8 +6,8 @@ using DevExpress.ExpressApp.Model.Core;
 
 namespace Vallera.Persistent.Base.General.Model {
     public class ModelApplicationListViewsDomainLogic {
-        public static DevExpress.ExpressApp.Model.IModelList<DevExpress.ExpressApp.Model.IModelListView> Get_ListViews(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.IModelList<DevExpress.ExpressApp.Model.IModelListView>>(node, "ListViews");
+        public static IModelList<IModelListView> Get_ListViews(IModelNode node) {
+            return ModelNode.GetOwnValue<IModelList<IModelListView>>(node, "ListViews");
         }
     }
 }

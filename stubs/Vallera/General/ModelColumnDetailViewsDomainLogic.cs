@@ -6,8 +6,8 @@ using DevExpress.ExpressApp.Model.Core;
 
 namespace Vallera.Persistent.Base.General.Model {
     public class ModelColumnDetailViewsDomainLogic {
-        public static DevExpress.ExpressApp.Model.IModelList<DevExpress.ExpressApp.Model.IModelDetailView> Get_DetailViews(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.IModelList<DevExpress.ExpressApp.Model.IModelDetailView>>(node, "DetailViews");
+        public static IModelList<IModelDetailView> Get_DetailViews(IModelNode node) {
+            return ModelNode.GetOwnValue<IModelList<IModelDetailView>>(node, "DetailViews");
         }
     }
 }

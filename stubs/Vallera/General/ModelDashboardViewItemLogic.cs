@@ -6,8 +6,8 @@ using DevExpress.ExpressApp.Model.Core;
 
 namespace Vallera.Persistent.Base.General.Controllers.Dashboard {
     public class ModelDashboardViewItemLogic {
-        public static DevExpress.ExpressApp.Model.IModelList<DevExpress.ExpressApp.Model.IModelView> Get_Views(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.IModelList<DevExpress.ExpressApp.Model.IModelView>>(node, "Views");
+        public static IModelList<IModelView> Get_Views(IModelNode node) {
+            return ModelNode.GetOwnValue<IModelList<IModelView>>(node, "Views");
         }
     }
 }

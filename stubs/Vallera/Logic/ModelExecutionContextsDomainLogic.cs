@@ -1,11 +1,12 @@
 // Stand-in for the extension framework's domain-logic class ModelExecutionContextsDomainLogic.
 using DevExpress.ExpressApp.Model;
 using DevExpress.ExpressApp.Model.Core;
+using Vallera.Persistent.Base.Logic.Model;
 
 namespace Vallera.ExpressApp.Logic.DomainLogic {
     public class ModelExecutionContextsDomainLogic {
-        public static Vallera.Persistent.Base.Logic.Model.ExecutionContext Get_ExecutionContext(IModelNode node) {
-            return ModelNode.GetOwnValue<Vallera.Persistent.Base.Logic.Model.ExecutionContext>(node, "ExecutionContext");
+        public static ExecutionContext Get_ExecutionContext(IModelNode node) {
+            return ModelNode.GetOwnValue<ExecutionContext>(node, "ExecutionContext");
         }
     }
 }

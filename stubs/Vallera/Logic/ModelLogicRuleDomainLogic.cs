@@ -15,8 +15,8 @@ namespace Vallera.Persistent.Base.Logic.Model {
         public static IEnumerable<string> Get_FrameTemplateContexts(IModelNode node) {
             return ModelNode.GetOwnValue<IEnumerable<string>>(node, "FrameTemplateContexts");
         }
-        public static Vallera.Persistent.Base.Logic.Model.IModelLogicWrapper Get_ModelLogicWrapper(IModelNode node) {
-            return ModelNode.GetOwnValue<Vallera.Persistent.Base.Logic.Model.IModelLogicWrapper>(node, "ModelLogicWrapper");
+        public static IModelLogicWrapper Get_ModelLogicWrapper(IModelNode node) {
+            return ModelNode.GetOwnValue<IModelLogicWrapper>(node, "ModelLogicWrapper");
         }
         public static IEnumerable<string> Get_ObjectChangedExecutionContexts(IModelNode node) {
             return ModelNode.GetOwnValue<IEnumerable<string>>(node, "ObjectChangedExecutionContexts");
@@ -24,8 +24,8 @@ namespace Vallera.Persistent.Base.Logic.Model {
         public static IEnumerable<string> Get_ViewContexts(IModelNode node) {
             return ModelNode.GetOwnValue<IEnumerable<string>>(node, "ViewContexts");
         }
-        public static IEnumerable<DevExpress.ExpressApp.Model.IModelView> Get_Views(IModelNode node) {
-            return ModelNode.GetOwnValue<IEnumerable<DevExpress.ExpressApp.Model.IModelView>>(node, "Views");
+        public static IEnumerable<IModelView> Get_Views(IModelNode node) {
+            return ModelNode.GetOwnValue<IEnumerable<IModelView>>(node, "Views");
         }
     }
 }

@@ -6,8 +6,8 @@ using DevExpress.ExpressApp.Model.Core;
 
 namespace Vallera.Persistent.Base.ModelAdapter {
     public class ModelGridViewModelAdapterDomainLogic {
-        public static DevExpress.ExpressApp.Model.IModelList<Vallera.Persistent.Base.ModelAdapter.IModelOptionsGridView> Get_ModelAdapters(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.IModelList<Vallera.Persistent.Base.ModelAdapter.IModelOptionsGridView>>(node, "ModelAdapters");
+        public static IModelList<IModelOptionsGridView> Get_ModelAdapters(IModelNode node) {
+            return ModelNode.GetOwnValue<IModelList<IModelOptionsGridView>>(node, "ModelAdapters");
         }
     }
 }

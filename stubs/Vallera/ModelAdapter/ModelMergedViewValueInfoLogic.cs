@@ -6,8 +6,8 @@ using DevExpress.ExpressApp.Model.Core;
 
 namespace Vallera.Persistent.Base.ModelAdapter {
     public class ModelMergedViewValueInfoLogic {
-        public static DevExpress.ExpressApp.Model.Core.ModelValueInfo Get_ModelValueInfo(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.Core.ModelValueInfo>(node, "ModelValueInfo");
+        public static ModelValueInfo Get_ModelValueInfo(IModelNode node) {
+            return ModelNode.GetOwnValue<ModelValueInfo>(node, "ModelValueInfo");
         }
         public static IEnumerable<string> Get_Names(IModelNode node) {
             return ModelNode.GetOwnValue<IEnumerable<string>>(node, "Names");

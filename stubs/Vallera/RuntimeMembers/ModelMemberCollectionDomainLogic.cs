@@ -6,8 +6,8 @@ using DevExpress.ExpressApp.Model.Core;
 
 namespace Vallera.Persistent.Base.RuntimeMembers.Model.Collections {
     public class ModelMemberCollectionDomainLogic {
-        public static DevExpress.ExpressApp.Model.IModelList<DevExpress.ExpressApp.Model.IModelClass> Get_CollectionTypes(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.IModelList<DevExpress.ExpressApp.Model.IModelClass>>(node, "CollectionTypes");
+        public static IModelList<IModelClass> Get_CollectionTypes(IModelNode node) {
+            return ModelNode.GetOwnValue<IModelList<IModelClass>>(node, "CollectionTypes");
         }
         public static Type Get_Type(IModelNode node) {
             return ModelNode.GetOwnValue<Type>(node, "Type");

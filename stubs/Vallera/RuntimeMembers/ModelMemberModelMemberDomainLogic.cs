@@ -3,11 +3,12 @@ using System;
 using System.Collections.Generic;
 using DevExpress.ExpressApp.Model;
 using DevExpress.ExpressApp.Model.Core;
+using DevExpress.ExpressApp.DC;
 
 namespace Vallera.Persistent.Base.RuntimeMembers.Model {
     public class ModelMemberModelMemberDomainLogic {
-        public static DevExpress.ExpressApp.DC.IMemberInfo Get_MemberInfo(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.ExpressApp.DC.IMemberInfo>(node, "MemberInfo");
+        public static IMemberInfo Get_MemberInfo(IModelNode node) {
+            return ModelNode.GetOwnValue<IMemberInfo>(node, "MemberInfo");
         }
         public static string Get_ModelNodePath(IModelNode node) {
             return ModelNode.GetOwnValue<string>(node, "ModelNodePath");

@@ -3,17 +3,19 @@ using System;
 using System.Collections.Generic;
 using DevExpress.ExpressApp.Model;
 using DevExpress.ExpressApp.Model.Core;
+using DevExpress.ExpressApp.DC;
+using Vallera.Persistent.Base.General.Model;
 
 namespace Vallera.Persistent.Base.RuntimeMembers.Model.Collections {
     public class ModelMemberOneToManyDomainLogic {
-        public static DevExpress.ExpressApp.Model.IModelList<Vallera.Persistent.Base.General.Model.IModelMemberDataStoreForeignKeyCreated> Get_AssociatedMembers(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.IModelList<Vallera.Persistent.Base.General.Model.IModelMemberDataStoreForeignKeyCreated>>(node, "AssociatedMembers");
+        public static IModelList<IModelMemberDataStoreForeignKeyCreated> Get_AssociatedMembers(IModelNode node) {
+            return ModelNode.GetOwnValue<IModelList<IModelMemberDataStoreForeignKeyCreated>>(node, "AssociatedMembers");
         }
         public static string Get_AssociationName(IModelNode node) {
             return ModelNode.GetOwnValue<string>(node, "AssociationName");
         }
-        public static DevExpress.ExpressApp.DC.IMemberInfo Get_MemberInfo(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.ExpressApp.DC.IMemberInfo>(node, "MemberInfo");
+        public static IMemberInfo Get_MemberInfo(IModelNode node) {
+            return ModelNode.GetOwnValue<IMemberInfo>(node, "MemberInfo");
         }
     }
 }

@@ -6,11 +6,11 @@ using DevExpress.ExpressApp.Model.Core;
 
 namespace Vallera.Persistent.Base.Security {
     public class ModelRegistrationActivationDomainLogic {
-        public static DevExpress.ExpressApp.Model.IModelMember Get_ActivationIdMember(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.IModelMember>(node, "ActivationIdMember");
+        public static IModelMember Get_ActivationIdMember(IModelNode node) {
+            return ModelNode.GetOwnValue<IModelMember>(node, "ActivationIdMember");
         }
-        public static DevExpress.ExpressApp.Model.IModelList<DevExpress.ExpressApp.Model.IModelMember> Get_ActivationIdMembers(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.IModelList<DevExpress.ExpressApp.Model.IModelMember>>(node, "ActivationIdMembers");
+        public static IModelList<IModelMember> Get_ActivationIdMembers(IModelNode node) {
+            return ModelNode.GetOwnValue<IModelList<IModelMember>>(node, "ActivationIdMembers");
         }
     }
 }

@@ -6,20 +6,20 @@ using DevExpress.ExpressApp.Model.Core;
 
 namespace Vallera.ExpressApp.Security.Registration {
     public class ModelRegistrationDomainLogic {
-        public static DevExpress.ExpressApp.Model.IModelMember Get_EmailMember(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.IModelMember>(node, "EmailMember");
+        public static IModelMember Get_EmailMember(IModelNode node) {
+            return ModelNode.GetOwnValue<IModelMember>(node, "EmailMember");
         }
-        public static DevExpress.ExpressApp.Model.IModelList<DevExpress.ExpressApp.Model.IModelClass> Get_RoleClasses(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.IModelList<DevExpress.ExpressApp.Model.IModelClass>>(node, "RoleClasses");
+        public static IModelList<IModelClass> Get_RoleClasses(IModelNode node) {
+            return ModelNode.GetOwnValue<IModelList<IModelClass>>(node, "RoleClasses");
         }
-        public static DevExpress.ExpressApp.Model.IModelClass Get_RoleModelClass(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.IModelClass>(node, "RoleModelClass");
+        public static IModelClass Get_RoleModelClass(IModelNode node) {
+            return ModelNode.GetOwnValue<IModelClass>(node, "RoleModelClass");
         }
-        public static DevExpress.ExpressApp.Model.IModelList<DevExpress.ExpressApp.Model.IModelClass> Get_UserClasses(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.IModelList<DevExpress.ExpressApp.Model.IModelClass>>(node, "UserClasses");
+        public static IModelList<IModelClass> Get_UserClasses(IModelNode node) {
+            return ModelNode.GetOwnValue<IModelList<IModelClass>>(node, "UserClasses");
         }
-        public static DevExpress.ExpressApp.Model.IModelClass Get_UserModelClass(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.IModelClass>(node, "UserModelClass");
+        public static IModelClass Get_UserModelClass(IModelNode node) {
+            return ModelNode.GetOwnValue<IModelClass>(node, "UserModelClass");
         }
     }
 }

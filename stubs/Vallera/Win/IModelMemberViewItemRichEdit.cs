@@ -2,6 +2,6 @@
 using DevExpress.ExpressApp.Model;
 
 namespace Vallera.ExpressApp.Win.PropertyEditors.RichEdit {
-    public interface IModelMemberViewItemRichEdit : IModelNode, DevExpress.ExpressApp.Model.IModelMemberViewItem {
+    public interface IModelMemberViewItemRichEdit : IModelNode, IModelMemberViewItem {
     }
 }

@@ -6,8 +6,8 @@ using DevExpress.ExpressApp.Model.Core;
 
 namespace Vallera.ExpressApp.Win.ListEditors.GridListEditors.AdvBandedView.Model {
     public class ModelAdvBandedViewModelAdapterDomainLogic {
-        public static DevExpress.ExpressApp.Model.IModelList<Vallera.ExpressApp.Win.ListEditors.GridListEditors.AdvBandedView.Model.IModelOptionsAdvBandedView> Get_ModelAdapters(IModelNode node) {
-            return ModelNode.GetOwnValue<DevExpress.ExpressApp.Model.IModelList<Vallera.ExpressApp.Win.ListEditors.GridListEditors.AdvBandedView.Model.IModelOptionsAdvBandedView>>(node, "ModelAdapters");
+        public static IModelList<IModelOptionsAdvBandedView> Get_ModelAdapters(IModelNode node) {
+            return ModelNode.GetOwnValue<IModelList<IModelOptionsAdvBandedView>>(node, "ModelAdapters");
         }
     }
 }
