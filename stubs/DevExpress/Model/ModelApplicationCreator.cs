@@ -17,7 +17,9 @@ namespace DevExpress.ExpressApp.Model.Core {
                 modelClass.SetValue("Name", type.FullName);
                 modelClass.SetValue("ShortName", type.Name);
                 modelClass.Caption = GetCaption(type, type.Name);
-                foreach(var property in type.GetProperties(BindingFlags.Public | BindingFlags.Instance)) {
+                // The business class's own properties: not indexers, not those of the framework's base classes.
+                foreach(var property in type.GetProperties(BindingFlags.Public | BindingFlags.Instance)
+                    .Where(p => p.GetIndexParameters().Length == 0 && p.DeclaringType.Assembly != typeof(ModelNode).Assembly)) {
                     var member = modelClass.OwnMembers.AddNode<IModelMember>(property.Name);
                     member.Name = property.Name;
                     member.SetValue("Type", property.PropertyType);
