@@ -100,6 +100,13 @@ namespace Enterprise.Tests {
             Assert.Equal("Full name", column.Caption);
             column.Caption = "Who";
             Assert.Equal("Who", column.Caption);
+
+            var detailView = (ModelDetailView)application.Views.AddNode<IModelDetailView>("Customer_DetailView");
+            var editor = (ModelPropertyEditor)detailView.Items.AddNode<IModelPropertyEditor>("Age");
+            editor.SetValue("ModelMember", customer.OwnMembers["Age"]);
+            customer.OwnMembers["Age"].DisplayFormat = "{0:N0}";
+            Assert.Equal("Age", editor.Caption);
+            Assert.Equal("{0:N0}", editor.DisplayFormat);
         }
     }
 }

@@ -31,7 +31,7 @@ namespace DevExpress.ExpressApp.Model.Core {
             var calculator = GetType().GetMethod("GetStatic" + name + "Calculator", BindingFlags.Public | BindingFlags.Static | BindingFlags.FlattenHierarchy,
                 null, new[] { typeof(ModelNode) }, null);
             if(calculator != null) {
-                value = calculator.Invoke(null, new object[] { this });
+                value = ModelNodeInfo.Invoke(calculator, this);
                 return value == null ? default(T) : (T)value;
             }
             var defaultValue = FindDefaultValue(name);

@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 
 namespace DevExpress.ExpressApp.Model.Core {
     public class ModelNodeInfo {
@@ -41,7 +42,17 @@ namespace DevExpress.ExpressApp.Model.Core {
             var create = nodeClass.GetMethod(nodeClass.Name + "_CreateNode", BindingFlags.Public | BindingFlags.Static,
                 null, new[] { typeof(ModelNodeInfo), typeof(string) }, null);
             if(create == null) throw new InvalidOperationException(nodeClass.FullName + " has no " + nodeClass.Name + "_CreateNode method");
-            return (ModelNode)create.Invoke(null, new object[] { info, nodeId });
+            return (ModelNode)Invoke(create, info, nodeId);
+        }
+        // Calls a node class's static method; what the method throws comes out as thrown.
+        internal static object Invoke(MethodInfo method, params object[] arguments) {
+            try {
+                return method.Invoke(null, arguments);
+            }
+            catch(TargetInvocationException e) {
+                ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+                throw;
+            }
         }
     }
 }
