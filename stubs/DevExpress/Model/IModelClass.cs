@@ -1,6 +1,5 @@
 // Stand-in for the framework's model interface IModelClass.
 using System;
-using System.Collections.Generic;
 
 namespace DevExpress.ExpressApp.Model {
     public interface IModelClass : IModelNode {

@@ -1,6 +1,4 @@
 // Stand-in for the framework's model interface IModelToolTipOptions.
-using System;
-using System.Collections.Generic;
 using DevExpress.Utils;
 
 namespace DevExpress.ExpressApp.Model {

@@ -1,5 +1,4 @@
 // Stand-in for the framework's domain-logic class ModelApplicationOptionsSkinLogic.
-using System;
 using System.Collections.Generic;
 using DevExpress.ExpressApp.Model.Core;
 

@@ -1,6 +1,5 @@
 // Stand-in for the framework's domain-logic class ModelColumnDomainLogic.
 using System;
-using System.Collections.Generic;
 using DevExpress.ExpressApp.Model;
 using DevExpress.ExpressApp.Model.Core;
 using DevExpress.Persistent.Base;

@@ -1,5 +1,4 @@
 // Stand-in for the framework's domain-logic class ModelColumnsDomainLogic.
-using System;
 using System.Collections.Generic;
 using System.Linq;
 

@@ -1,6 +1,4 @@
 // Stand-in for the framework's domain-logic class ModelLayoutGroupLogic.
-using System;
-using System.Collections.Generic;
 using DevExpress.ExpressApp.Model.Core;
 using DevExpress.Utils;
 

@@ -1,6 +1,5 @@
 // Stand-in for the framework's domain-logic class ModelListViewFilterItemLogic.
 using System;
-using System.Collections.Generic;
 using DevExpress.ExpressApp.Model.Core;
 
 namespace DevExpress.ExpressApp.Model {

@@ -1,6 +1,4 @@
 // Stand-in for the framework's domain-logic class ModelViewControllerLogic.
-using System;
-using System.Collections.Generic;
 using DevExpress.ExpressApp.Model.Core;
 
 namespace DevExpress.ExpressApp.Model {

@@ -1,6 +1,5 @@
 // Stand-in for the framework's domain-logic class RuleObjectExistsPropertiesLogic.
 using System;
-using System.Collections.Generic;
 using DevExpress.ExpressApp.Model;
 using DevExpress.ExpressApp.Model.Core;
 

@@ -1,5 +1,4 @@
 // Stand-in for the extension framework's domain-logic class ModelLogicRuleDomainLogic.
-using System;
 using System.Collections.Generic;
 using DevExpress.ExpressApp.Model;
 using DevExpress.ExpressApp.Model.Core;

@@ -1,6 +1,4 @@
 // Stand-in for the extension framework's domain-logic class ModelGridViewModelAdapterDomainLogic.
-using System;
-using System.Collections.Generic;
 using DevExpress.ExpressApp.Model;
 using DevExpress.ExpressApp.Model.Core;
 

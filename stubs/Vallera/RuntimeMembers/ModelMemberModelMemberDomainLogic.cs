@@ -1,6 +1,5 @@
 // Stand-in for the extension framework's domain-logic class ModelMemberModelMemberDomainLogic.
 using System;
-using System.Collections.Generic;
 using DevExpress.ExpressApp.Model;
 using DevExpress.ExpressApp.Model.Core;
 using DevExpress.ExpressApp.DC;

@@ -1,6 +1,4 @@
 // Stand-in for the extension framework's domain-logic class ModelMemberOneToManyDomainLogic.
-using System;
-using System.Collections.Generic;
 using DevExpress.ExpressApp.Model;
 using DevExpress.ExpressApp.Model.Core;
 using DevExpress.ExpressApp.DC;

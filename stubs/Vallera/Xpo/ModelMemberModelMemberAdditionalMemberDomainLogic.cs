@@ -1,6 +1,5 @@
 // Stand-in for the extension framework's domain-logic class ModelMemberModelMemberAdditionalMemberDomainLogic.
 using System;
-using System.Collections.Generic;
 using DevExpress.ExpressApp.Model;
 using DevExpress.ExpressApp.Model.Core;
 
