@@ -2,6 +2,5 @@
 
 namespace DevExpress.ExpressApp.Model {
     public enum ValueComparisonType {
-        Default,
     }
 }

@@ -2,6 +2,5 @@
 
 namespace DevExpress.ExpressApp.Editors {
     public enum ViewEditMode {
-        Default,
     }
 }

@@ -2,6 +2,5 @@
 
 namespace DevExpress.Persistent.Base {
     public enum DataSourcePropertyIsNullMode {
-        Default,
     }
 }

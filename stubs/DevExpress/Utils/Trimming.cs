@@ -2,6 +2,5 @@
 
 namespace DevExpress.Utils {
     public enum Trimming {
-        Default,
     }
 }

@@ -2,6 +2,5 @@
 
 namespace Vallera.Persistent.Base.Logic.Model {
     public enum ExecutionContext {
-        Default,
     }
 }

@@ -2,6 +2,5 @@
 
 namespace Vallera.Persistent.Base.Logic {
     public enum FrameTemplateContext {
-        Default,
     }
 }
