@@ -1,13 +1,23 @@
-// Stand-in for the application framework's module base (DevExpress.ExpressApp.ModuleBase).
+// Stand-in for the application framework's module base (DevExpress.ExpressApp.ModuleBase), its object space
+// and its database updater: a module names the modules it requires and the types it exports, and hands
+// the application its updaters.
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using DevExpress.ExpressApp.Updating;
 
 namespace DevExpress.ExpressApp {
-    public interface IObjectSpace { }
-
-    public class XafApplication : Component { }
+    public interface IObjectSpace {
+        T CreateObject<T>();
+        object CreateObject(Type type);
+        IList GetObjects(Type type);
+        T GetObjectByKey<T>(object key);
+        IList ModifiedObjects { get; }
+        void Delete(object obj);
+        void CommitChanges();
+        event EventHandler Committing;
+    }
 
     public class ModuleBase : Component {
         public IList<Type> AdditionalExportedTypes { get; } = new List<Type>();
