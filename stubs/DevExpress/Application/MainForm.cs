@@ -4,6 +4,7 @@
 // Each chosen class gets its own object space, so changes left unsaved are dropped.
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
@@ -20,9 +21,9 @@ namespace DevExpress.ExpressApp.Win {
         readonly TreeView navigation = new TreeView { Dock = DockStyle.Left, Width = 200, HideSelection = false };
         readonly DataGridView grid = NewGrid(false);
         readonly TabControl collections = new TabControl { Dock = DockStyle.Bottom, Height = 220 };
-        readonly BindingSource objects = new BindingSource();
         IObjectSpace objectSpace;
         Type objectType;
+        int currentRow = -1;
 
         public MainForm(XafApplication application) {
             this.application = application;
@@ -40,29 +41,35 @@ namespace DevExpress.ExpressApp.Win {
             }
             navigation.ExpandAll();
             navigation.AfterSelect += (sender, e) => { if(e.Node.Tag is Type type) ShowObjects(type); };
-            grid.DataSource = objects;
             grid.DataError += (sender, e) => { e.ThrowException = false; MessageBox.Show(this, e.Exception.Message, Text); };
-            objects.CurrentChanged += (sender, e) => ShowCollections();
+            grid.CellClick += (sender, e) => ChooseReference(e.ColumnIndex, e.RowIndex);
+            grid.CurrentCellChanged += (sender, e) => { if(CurrentRow != currentRow) ShowCollections(); };
         }
 
+        IList Objects => (IList)grid.Tag;
+        int CurrentRow => grid.CurrentCell?.RowIndex ?? -1;
+        object CurrentObject => CurrentRow < 0 ? null : Objects[CurrentRow];
+
         public void ShowObjects(Type type) {
-            objectType = type;
+            objectType = null;
             objectSpace = application.CreateObjectSpace();
-            SetColumns(grid, type);
-            var list = (IList)Activator.CreateInstance(typeof(BindingList<>).MakeGenericType(type));
-            foreach(object obj in objectSpace.GetObjects(type)) list.Add(obj);
-            objects.DataSource = list;
+            Bind(grid, type, objectSpace.GetObjects(type));
+            objectType = type;
             ShowCollections();
         }
         void NewObject() {
             if(objectType == null) return;
-            objects.Add(objectSpace.CreateObject(objectType));
-            objects.Position = objects.Count - 1;
+            Objects.Add(objectSpace.CreateObject(objectType));
+            grid.RowCount = Objects.Count;
+            DataGridViewColumn first = grid.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => !c.ReadOnly);
+            if(first == null) return;
+            grid.Focus();
+            grid.CurrentCell = grid.Rows[Objects.Count - 1].Cells[first.Index];
+            grid.BeginEdit(true);
         }
         void SaveObjects() {
             if(objectSpace == null) return;
             grid.EndEdit();
-            objects.EndEdit();
             try {
                 objectSpace.CommitChanges();
             }
@@ -73,49 +80,67 @@ namespace DevExpress.ExpressApp.Win {
             ShowCollections();
         }
         void DeleteObject() {
-            if(objects.Current == null) return;
-            objectSpace.Delete(objects.Current);
-            objects.RemoveCurrent();
+            if(CurrentObject == null) return;
+            objectSpace.Delete(CurrentObject);
+            Objects.RemoveAt(CurrentRow);
+            grid.RowCount = Objects.Count;
             SaveObjects();
         }
+        // A reference is chosen from a menu of the referenced class's objects shown under its cell.
+        void ChooseReference(int columnIndex, int rowIndex) {
+            var column = columnIndex < 0 || rowIndex < 0 ? null : (MemberColumn)grid.Columns[columnIndex].Tag;
+            if(column?.Choices == null) return;
+            var menu = new ContextMenuStrip();
+            foreach(object choice in column.Choices.Prepend(null))
+                menu.Items.Add(choice == null ? "(none)" : MemberColumn.Text(choice), null, (sender, e) => {
+                    column.Member.SetValue(Objects[rowIndex], choice);
+                    grid.InvalidateRow(rowIndex);
+                });
+            Rectangle cell = grid.GetCellDisplayRectangle(columnIndex, rowIndex, false);
+            menu.Show(grid, cell.Left, cell.Bottom);
+        }
         void ShowCollections() {
+            currentRow = CurrentRow;
+            int selected = collections.SelectedIndex;
             collections.TabPages.Clear();
             if(objectType == null) return;
             foreach(PropertyInfo property in XPClassInfo.Get(objectType).Collections) {
                 var page = new TabPage(CaptionHelper.GetMemberCaption(objectType, property.Name));
                 DataGridView list = NewGrid(true);
-                SetColumns(list, property.PropertyType.GetGenericArguments()[0]);
-                list.DataSource = objects.Current == null ? null : property.GetValue(objects.Current);
+                Bind(list, property.PropertyType.GetGenericArguments()[0], CurrentObject == null ? new object[0] : (IList)property.GetValue(CurrentObject));
                 page.Controls.Add(list);
                 collections.TabPages.Add(page);
             }
+            if(selected >= 0 && selected < collections.TabCount) collections.SelectedIndex = selected;
         }
 
-        // One column per stored member; a reference is a drop-down of the referenced class's objects.
-        void SetColumns(DataGridView view, Type type) {
+        // One column per stored member; a reference is read-only text, chosen through ChooseReference.
+        void Bind(DataGridView view, Type type, IList items) {
+            view.RowCount = 0;
             view.Columns.Clear();
+            view.Tag = items.Cast<object>().ToList();
             XPClassInfo info = XPClassInfo.Get(type);
             foreach(PropertyInfo member in info.Members) {
-                DataGridViewColumn column = new DataGridViewTextBoxColumn();
-                if(info.References.Contains(member)) {
-                    var choices = objectSpace.GetObjects(member.PropertyType).Cast<object>().Select(o => new Choice(o)).ToList();
-                    choices.Insert(0, new Choice(null));
-                    column = new DataGridViewComboBoxColumn {
-                        DataSource = choices, DisplayMember = "Text", ValueMember = "Value",
-                        DisplayStyle = view.ReadOnly ? DataGridViewComboBoxDisplayStyle.Nothing : DataGridViewComboBoxDisplayStyle.DropDownButton
-                    };
-                }
-                column.DataPropertyName = member.Name;
+                var tag = new MemberColumn { Member = member };
+                if(info.References.Contains(member)) tag.Choices = objectSpace.GetObjects(member.PropertyType).Cast<object>().ToList();
+                var column = new DataGridViewTextBoxColumn { ValueType = tag.Choices == null ? member.PropertyType : typeof(string) };
+                column.Tag = tag;
                 column.HeaderText = CaptionHelper.GetMemberCaption(type, member.Name);
-                column.ReadOnly = member == info.Key && info.IsAutoKey;
+                column.ReadOnly = member == info.Key && info.IsAutoKey || tag.Choices != null;
                 view.Columns.Add(column);
             }
+            view.RowCount = items.Count;
         }
         static DataGridView NewGrid(bool readOnly) {
-            return new DataGridView {
-                Dock = DockStyle.Fill, ReadOnly = readOnly, AutoGenerateColumns = false,
-                AllowUserToAddRows = false, AllowUserToDeleteRows = false, SelectionMode = DataGridViewSelectionMode.CellSelect
+            var view = new DataGridView {
+                Dock = DockStyle.Fill, ReadOnly = readOnly, VirtualMode = true, EditMode = DataGridViewEditMode.EditOnEnter,
+                AllowUserToAddRows = false, AllowUserToDeleteRows = false
             };
+            view.CellValueNeeded += (sender, e) =>
+                e.Value = ((MemberColumn)view.Columns[e.ColumnIndex].Tag).Get(((IList)view.Tag)[e.RowIndex]);
+            view.CellValuePushed += (sender, e) =>
+                ((MemberColumn)view.Columns[e.ColumnIndex].Tag).Set(((IList)view.Tag)[e.RowIndex], e.Value);
+            return view;
         }
         static void AddButton(Control panel, string caption, Action action) {
             var button = new Button { Text = caption, Name = caption };
@@ -123,14 +148,19 @@ namespace DevExpress.ExpressApp.Win {
             panel.Controls.Add(button);
         }
 
-        // An object offered for a reference, shown by its default property.
-        public sealed class Choice {
-            public Choice(object value) {
-                Value = value;
-                Text = value == null ? "" : Convert.ToString(TypeDescriptor.GetDefaultProperty(value)?.GetValue(value));
+        // A grid column's member; a reference shows as the referenced object's default property, chosen from Choices.
+        sealed class MemberColumn {
+            public PropertyInfo Member;
+            public List<object> Choices;
+            public static string Text(object obj) {
+                return obj == null ? "" : Convert.ToString(TypeDescriptor.GetDefaultProperty(obj)?.GetValue(obj));
             }
-            public object Value { get; }
-            public string Text { get; }
+            public object Get(object obj) {
+                return Choices == null ? Member.GetValue(obj) : Text(Member.GetValue(obj));
+            }
+            public void Set(object obj, object value) {
+                Member.SetValue(obj, value is DBNull ? null : value);
+            }
         }
     }
 }
