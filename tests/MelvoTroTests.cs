@@ -1,0 +1,104 @@
+using System;
+using System.IO;
+using System.Linq;
+using DevExpress.ExpressApp;
+using DevExpress.ExpressApp.Updating;
+using DevExpress.ExpressApp.Validation;
+using DevExpress.Persistent.Base;
+using DevExpress.Persistent.BaseImpl;
+using DevExpress.Persistent.Validation;
+using DevExpress.Xpo.Metadata;
+using MelvoTro.Module;
+using MelvoTro.Module.BusinessObjects.MelvoTro;
+using MelvoTro.Win;
+using Vallera.ExpressApp.ImportWizard;
+using Xunit;
+
+namespace Enterprise.Tests {
+    public class MelvoTroTests : IDisposable {
+        readonly string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml");
+        public void Dispose() { File.Delete(file); }
+
+        // Each call is a fresh start of the application over the same data file.
+        IObjectSpace Start() {
+            return Program.CreateApplication("XpoProvider=XmlDataSet;Data Source=" + file).CreateObjectSpace();
+        }
+
+        [Fact]
+        public void ModuleBringsRequiredModulesAndExportedTypesAndIsUpdatedAtStart() {
+            var application = Program.CreateApplication("XpoProvider=XmlDataSet;Data Source=" + file);
+            Assert.Equal(10, application.Modules.Count);
+            Assert.IsType<MelvoTroModule>(application.Modules.Last());
+            Assert.Contains(application.Modules, m => m is ValidationModule);
+            Assert.Contains(application.Modules, m => m is ImportWizardModule);
+            Assert.Contains(typeof(Computers), application.ExportedTypes);
+            Assert.Contains(typeof(Analysis), application.ExportedTypes);
+            Assert.NotNull(application.CreateObjectSpace().GetObjectByKey<ModuleInfo>(typeof(MelvoTroModule).FullName));
+        }
+
+        [Fact]
+        public void RecordsOfEveryClassAreKeptLinkedAndReopened() {
+            IObjectSpace objectSpace = Start();
+            var classes = typeof(Users).Assembly.GetTypes().Where(t => t.IsDefined(typeof(NavigationItemAttribute), false)).ToList();
+            Assert.Equal(15, classes.Count);
+            foreach(Type type in classes) {
+                object obj = objectSpace.CreateObject(type);
+                XPClassInfo info = XPClassInfo.Get(type);
+                if(!info.IsAutoKey) info.Key.SetValue(obj, "First");
+            }
+            objectSpace.CommitChanges();
+            var users = objectSpace.CreateObject<Users>();
+            users.Department = objectSpace.GetObjectByKey<Departments>("First");
+            users.Location = objectSpace.GetObjectByKey<Locations>("First");
+            objectSpace.CreateObject<PeripheralRepairs>().PeripheralName = objectSpace.GetObjectByKey<Peripherals>("First");
+            objectSpace.CommitChanges();
+
+            objectSpace = Start();
+            foreach(Type type in classes) Assert.NotEmpty(objectSpace.GetObjects(type));
+            Assert.Equal(new[] { 1, 2 }, objectSpace.GetObjects(typeof(Users)).Cast<Users>().Select(u => u.UserId));
+            Assert.Equal(2, objectSpace.GetObjectByKey<PeripheralRepairs>(2).ID);
+            Departments first = objectSpace.GetObjectByKey<Departments>("First");
+            Assert.Equal(2, first.UsersCollection.Single().UserId);
+            Assert.Equal(2, objectSpace.GetObjectByKey<Locations>("First").UsersCollection.Single().UserId);
+            Assert.Single(objectSpace.GetObjectByKey<Peripherals>("First").PeripheralRepairsCollection);
+            first.UsersCollection.Single().FirstName = "Ann";
+            objectSpace.Delete(objectSpace.GetObjectByKey<Users>(1));
+            objectSpace.Delete(objectSpace.GetObjectByKey<Locations>("First"));
+            objectSpace.CommitChanges();
+
+            objectSpace = Start();
+            Users kept = objectSpace.GetObjects(typeof(Users)).Cast<Users>().Single();
+            Assert.Equal("Ann", kept.FirstName);
+            Assert.Null(kept.Location);
+            var next = objectSpace.CreateObject<Users>();
+            objectSpace.CommitChanges();
+            Assert.Equal(3, next.UserId);
+        }
+
+        [Fact]
+        public void NaturalKeyMustBeGivenAndUnique() {
+            IObjectSpace objectSpace = Start();
+            objectSpace.CreateObject<Departments>().DepartmentName = "IT";
+            objectSpace.CommitChanges();
+            objectSpace.CreateObject<Departments>().DepartmentName = "IT";
+            Assert.Throws<InvalidOperationException>(() => objectSpace.CommitChanges());
+            objectSpace = Start();
+            objectSpace.CreateObject<Departments>();
+            Assert.Throws<InvalidOperationException>(() => objectSpace.CommitChanges());
+            Assert.Single(Start().GetObjects(typeof(Departments)));
+        }
+
+        [Fact]
+        public void SavingUsersWithUrlThatIsNeitherAddressNorEmailIsRefused() {
+            IObjectSpace objectSpace = Start();
+            var users = objectSpace.CreateObject<Users>();
+            users.Url = "not an address";
+            var error = Assert.Throws<ValidationException>(() => objectSpace.CommitChanges());
+            Assert.Contains("\"Url\" must match", error.Message);
+            Assert.Empty(Start().GetObjects(typeof(Users)));
+            users.Url = "ann@example.com";
+            objectSpace.CommitChanges();
+            Assert.Equal("ann@example.com", Start().GetObjectByKey<Users>(1).EmailAddress);
+        }
+    }
+}
