@@ -1,9 +1,12 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using DevExpress.ExpressApp;
 using DevExpress.ExpressApp.Updating;
+using DevExpress.ExpressApp.Model;
 using DevExpress.ExpressApp.Validation;
+using DevExpress.ExpressApp.Win;
 using DevExpress.Persistent.Base;
 using DevExpress.Persistent.BaseImpl;
 using DevExpress.Persistent.Validation;
@@ -34,6 +37,19 @@ namespace Enterprise.Tests {
             Assert.Contains(typeof(Computers), application.ExportedTypes);
             Assert.Contains(typeof(Analysis), application.ExportedTypes);
             Assert.NotNull(application.CreateObjectSpace().GetObjectByKey<ModuleInfo>(typeof(MelvoTroModule).FullName));
+        }
+
+        [Fact]
+        public void WindowShowsCaptionsSetInTheApplicationModel() {
+            var application = Program.CreateApplication("XpoProvider=XmlDataSet;Data Source=" + file);
+            IModelClass users = application.Model.BOModel.GetClass(typeof(Users));
+            users.Caption = "People";
+            users.OwnMembers["FirstName"].Caption = "Given name";
+            using(var form = new MainForm(application)) {
+                form.ShowObjects(typeof(Users));
+                Assert.Contains("People", form.Controls.OfType<TreeView>().Single().Nodes.Cast<TreeNode>().SelectMany(n => n.Nodes.Cast<TreeNode>()).Select(n => n.Text));
+                Assert.Contains("Given name", form.Controls.OfType<DataGridView>().Single().Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText));
+            }
         }
 
         [Fact]

@@ -1,14 +1,17 @@
 // The application's start: the Windows Forms application with MelvoTroModule (its required modules come in
-// through RequiredModuleTypes) over the database named in App.config, set up, updated, and its main window shown.
+// through RequiredModuleTypes) and the application model's node classes (009) over the database named in App.config,
+// set up, updated, and its main window shown.
 using System;
 using System.Configuration;
 using DevExpress.ExpressApp.Win;
 using MelvoTro.Module;
+using Test.Win.Module.ModelAssembly;
 
 namespace MelvoTro.Win {
     public static class Program {
         public static WinApplication CreateApplication(string connectionString) {
-            var application = new WinApplication { ApplicationName = "MelvoTro", ConnectionString = connectionString };
+            var application = new WinApplication { ApplicationName = "MelvoTro", ConnectionString = connectionString,
+                ModelAssembly = typeof(ModelApplication).Assembly };
             application.Modules.Add(new MelvoTroModule());
             application.Setup();
             application.UpdateDatabase();

@@ -1,17 +1,19 @@
 // Stand-in for the framework's caption lookup (DevExpress.ExpressApp.Utils.CaptionHelper): the one place that
-// gives the caption of a class and of a member; for now the name split into words.
+// gives the caption of a class and of a member: the one in the application's model, else the name split into words.
 using System;
 using System.Text.RegularExpressions;
+using DevExpress.ExpressApp.Model;
 
 namespace DevExpress.ExpressApp.Utils {
     public static class CaptionHelper {
+        public static IModelApplication ApplicationModel { get; set; }
         public static string GetClassCaption(Type type) {
-            return SplitWords(type.Name);
+            return ApplicationModel?.BOModel.GetClass(type)?.Caption ?? SplitWords(type.Name);
         }
         public static string GetMemberCaption(Type type, string memberName) {
-            return SplitWords(memberName);
+            return ApplicationModel?.BOModel.GetClass(type)?.OwnMembers[memberName]?.Caption ?? SplitWords(memberName);
         }
-        static string SplitWords(string name) {
+        internal static string SplitWords(string name) {
             return Regex.Replace(name, "(?<=[a-z0-9])(?=[A-Z])", " ");
         }
     }

@@ -1,11 +1,16 @@
 // Stand-in for the application framework's application (DevExpress.ExpressApp.XafApplication): it loads its
-// modules with the modules they require, collects their exported types, sets them up, creates object spaces
+// modules with the modules they require, collects their exported types, creates the application model from the
+// node classes of ModelAssembly (handed in by the start), sets the modules up, creates object spaces
 // over the database of its connection string and runs the modules' updaters.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
+using System.Reflection;
+using DevExpress.ExpressApp.Model;
+using DevExpress.ExpressApp.Model.Core;
 using DevExpress.ExpressApp.Updating;
+using DevExpress.ExpressApp.Utils;
 using DevExpress.ExpressApp.Xpo;
 using DevExpress.Xpo;
 using DevExpress.Xpo.Metadata;
@@ -21,6 +26,8 @@ namespace DevExpress.ExpressApp {
         public string ConnectionString { get; set; }
         public IList<ModuleBase> Modules { get; } = new List<ModuleBase>();
         public IList<Type> ExportedTypes { get; } = new List<Type>();
+        public Assembly ModelAssembly { get; set; }
+        public IModelApplication Model { get; private set; }
         public event EventHandler<ObjectSpaceCreatedEventArgs> ObjectSpaceCreated;
 
         public void Setup() {
@@ -33,6 +40,7 @@ namespace DevExpress.ExpressApp {
                 foreach(Type type in persistent.Concat(module.AdditionalExportedTypes).Where(t => !ExportedTypes.Contains(t)))
                     ExportedTypes.Add(type);
             }
+            CaptionHelper.ApplicationModel = Model = ModelApplicationCreator.CreateApplicationModel(ModelAssembly, ExportedTypes);
             foreach(ModuleBase module in Modules) module.Setup(this);
         }
         // A module comes after the modules it requires; each module type is loaded once.

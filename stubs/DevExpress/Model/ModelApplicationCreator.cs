@@ -30,7 +30,7 @@ namespace DevExpress.ExpressApp.Model.Core {
         }
         static string GetCaption(MemberInfo member, string name) {
             var displayName = (DisplayNameAttribute)Attribute.GetCustomAttribute(member, typeof(DisplayNameAttribute));
-            return displayName != null ? displayName.DisplayName : name;
+            return displayName != null ? displayName.DisplayName : Utils.CaptionHelper.SplitWords(name);
         }
     }
 }
