@@ -1,5 +1,5 @@
 // Stand-in for the suite's skinned form and message box (DevExpress.XtraEditors: XtraForm, XtraMessageBox),
-// as the plain WinForms Form and MessageBox.
+// as the plain WinForms Form and MessageBox; and the look-and-feel namespace the code imports (DevExpress.LookAndFeel).
 using System.Windows.Forms;
 
 namespace DevExpress.XtraEditors {
@@ -10,5 +10,10 @@ namespace DevExpress.XtraEditors {
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) {
             return MessageBox.Show(text, caption, buttons, icon);
         }
+    }
+}
+
+namespace DevExpress.LookAndFeel {
+    internal static class NamespaceAnchor {
     }
 }

@@ -142,9 +142,10 @@ namespace DevExpress.XtraLayout {
                 Owner.AttachControl(control);
             }
         }
+        public bool TextVisible { get; set; } = true;
         internal Rectangle TextBounds {
             get {
-                int width = string.IsNullOrEmpty(Text) ? 0 : TextRenderer.MeasureText(Text, Owner.Font).Width + 6;
+                int width = !TextVisible || string.IsNullOrEmpty(Text) ? 0 : TextRenderer.MeasureText(Text, Owner.Font).Width + 6;
                 return new Rectangle(Bounds.X, Bounds.Y, Math.Min(width, Bounds.Width / 2), Bounds.Height);
             }
         }
@@ -163,7 +164,9 @@ namespace DevExpress.XtraLayout {
             }
         }
         internal override void Paint(Graphics graphics) {
-            TextRenderer.DrawText(graphics, Text, Owner.Font, TextBounds, Owner.ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.SingleLine | TextFormatFlags.EndEllipsis);
+            if(TextVisible) {
+                TextRenderer.DrawText(graphics, Text, Owner.Font, TextBounds, Owner.ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.SingleLine | TextFormatFlags.EndEllipsis);
+            }
             base.Paint(graphics);
         }
     }
