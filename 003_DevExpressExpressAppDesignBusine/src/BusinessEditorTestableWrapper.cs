@@ -94,7 +94,7 @@ namespace DevExpress.ExpressApp.Design.BusinessObjectEditorUI {
         /// give Point.Empty.
         /// </summary>
         Point GetMousePoint(DragDropLocation location, PointLocation pointLocation, string name) {
-            if(location == DragDropLocation.ObjectModel) {
+            if(location == DragDropLocation.Properties) {
                 return editorPanel.ObjectModelBox.PointToScreen(GetPropertyPoint(name, pointLocation));
             }
             if((location == DragDropLocation.CurrentView) && (editorPanel.CurrentViewDesigner != null)) {

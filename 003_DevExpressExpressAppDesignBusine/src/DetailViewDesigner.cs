@@ -166,8 +166,8 @@ namespace DevExpress.ExpressApp.Design.BusinessObjectEditorUI {
         }
         /// <summary>
         /// When the property has no view item, a property editor node is added to the model and the
-        /// layout is rebuilt, but the local viewItem stays null, so that first call returns null. A
-        /// later call finds the new item.
+        /// layout is rebuilt; the new item is then looked up, so a property dropped from the list
+        /// comes in on the first drop.
         /// </summary>
         internal BaseLayoutItem GetLayoutItem(string propertyName) {
             BaseLayoutItem result = null;
@@ -180,6 +180,7 @@ namespace DevExpress.ExpressApp.Design.BusinessObjectEditorUI {
                 modelItem.Caption = propertyName;
                 modelItem.PropertyName = propertyName;
                 UpdateViewDesignerControl(ViewModel);
+                detailItemsCollection.TryGetValue(propertyName, out viewItem);
             }
             if (viewItem != null) {
                 layoutItems.TryGetValue(viewItem, out result);
@@ -440,7 +441,7 @@ namespace DevExpress.ExpressApp.Design.BusinessObjectEditorUI {
         /// a drop can restore it.
         /// </summary>
         public override void ProcessRemoveItem(object itemData) {
-            BaseLayoutItem item = GetLayoutItem((string)itemData);
+            BaseLayoutItem item = FindLayoutItem((string)itemData);
             if(item != null) {
                 layoutControl.BeginUpdate();
                 layoutControl.HideItem(item);
@@ -448,8 +449,20 @@ namespace DevExpress.ExpressApp.Design.BusinessObjectEditorUI {
             }
         }
         public override void SelectPropertyItem(PropertyInfo selectedProperty) {
-            BaseLayoutItem item = selectedProperty != null ? GetLayoutItem(selectedProperty.Name) : null;
+            BaseLayoutItem item = selectedProperty != null ? FindLayoutItem(selectedProperty.Name) : null;
             SelectItemCore(item);
+        }
+        /// <summary>
+        /// The layout item of the property's view item; null, with nothing added to the model, when
+        /// the view has no item for it.
+        /// </summary>
+        private BaseLayoutItem FindLayoutItem(string propertyName) {
+            BaseLayoutItem result = null;
+            ViewItem viewItem;
+            if (detailItemsCollection.TryGetValue(propertyName, out viewItem)) {
+                layoutItems.TryGetValue(viewItem, out result);
+            }
+            return result;
         }
     }
 }

@@ -232,7 +232,7 @@ namespace DevExpress.ExpressApp.Design.BusinessObjectEditorUI
             // tabPageContextMenu
             //
             tabPageContextMenu = new DXPopupMenu();
-            tabPageContextMenu.Items.Add(new DXMenuItem("Add Detai lView",
+            tabPageContextMenu.Items.Add(new DXMenuItem("Add Detail View",
                                 new EventHandler(delegate (object obj, EventArgs args) { AddDetailView(); }),
                                 ImageLoader.Instance.LoadFromResource(GetType().Assembly, "Images.AddDetailView_16x16.png")));
             tabPageContextMenu.Items.Add(new DXMenuItem("Add List View",
@@ -770,9 +770,9 @@ namespace DevExpress.ExpressApp.Design.BusinessObjectEditorUI
             }
         }
         /// <summary>
-        /// Passes the designer of the selected page to the property box. A page with no controls
-        /// leaves the box's current designer unchanged. A control missing from the map sets it to
-        /// null.
+        /// Passes the designer of the selected page to the property box and makes it the active one,
+        /// so that it saves its edits to the model. A page with no controls leaves the box's current
+        /// designer unchanged. A control missing from the map sets it to null.
         /// </summary>
         private void UpdateCurrentViewDesigner()
         {
@@ -780,7 +780,15 @@ namespace DevExpress.ExpressApp.Design.BusinessObjectEditorUI
             {
                 ObjectViewDesigner objectViewDesigner = null;
                 viewDesigners.TryGetValue(tabControl.SelectedTabPage.Controls[0], out objectViewDesigner);
+                if (objectModelBox.CurrentViewDesigner != null)
+                {
+                    objectModelBox.CurrentViewDesigner.Deactivate();
+                }
                 objectModelBox.CurrentViewDesigner = objectViewDesigner;
+                if (objectViewDesigner != null)
+                {
+                    objectViewDesigner.Activate();
+                }
             }
         }
         internal ObjectViewDesigner CurrentViewDesigner

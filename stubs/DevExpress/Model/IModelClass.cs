@@ -13,5 +13,15 @@ namespace DevExpress.ExpressApp.Model {
         string DefaultListViewImage { get; set; }
         string ObjectCaptionFormat { get; set; }
         string DefaultDetailViewImage { get; set; }
+        DC.ITypeInfo TypeInfo { get; }
+        string ShortName { get; }
+        IModelListView DefaultListView { get; set; }
+        bool DefaultListViewAllowEdit { get; set; }
+        DevExpress.Persistent.Base.LookupEditorMode DefaultLookupEditorMode { get; set; }
+        IModelListView DefaultLookupListView { get; set; }
+        string DefaultProperty { get; set; }
+        string FriendlyKeyProperty { get; set; }
+        string ImageName { get; set; }
+        System.Collections.Generic.IEnumerable<Type> ListEditorsType { get; }
     }
 }

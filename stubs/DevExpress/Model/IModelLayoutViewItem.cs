@@ -2,5 +2,6 @@
 
 namespace DevExpress.ExpressApp.Model {
     public interface IModelLayoutViewItem : IModelNode, IModelViewLayoutElement {
+        IModelViewItem ViewItem { get; set; }
     }
 }

@@ -2,5 +2,6 @@
 
 namespace DevExpress.ExpressApp.Model {
     public interface IModelListViewNewItemRow : IModelNode {
+        NewItemRowPosition NewItemRowPosition { get; set; }
     }
 }

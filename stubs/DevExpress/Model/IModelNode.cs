@@ -7,5 +7,6 @@ namespace DevExpress.ExpressApp.Model {
         T GetValue<T>(string name);
         void SetValue<T>(string name, T value);
         T AddNode<T>(string id);
+        void Remove();
     }
 }

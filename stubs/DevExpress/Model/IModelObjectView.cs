@@ -1,6 +1,7 @@
 // Stand-in for the framework's model interface IModelObjectView.
 
 namespace DevExpress.ExpressApp.Model {
-    public interface IModelObjectView : IModelNode {
+    public interface IModelObjectView : IModelNode, IModelView {
+        IModelClass ModelClass { get; set; }
     }
 }

@@ -2,6 +2,8 @@
 using DevExpress.ExpressApp.Model;
 
 namespace DevExpress.ExpressApp.Model {
-    public interface IModelPropertyEditor : IModelNode {
+    public interface IModelPropertyEditor : IModelNode, IModelViewItem {
+        string PropertyName { get; set; }
+        System.Type PropertyEditorType { get; set; }
     }
 }

@@ -3,5 +3,6 @@
 namespace DevExpress.ExpressApp.Model {
     public interface IModelViewItem : IModelNode {
         string Id { get; set; }
+        string Caption { get; set; }
     }
 }

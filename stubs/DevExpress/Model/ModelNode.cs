@@ -10,6 +10,9 @@ namespace DevExpress.ExpressApp.Model.Core {
     public class ModelNode : IModelNode {
         readonly Dictionary<string, object> values = new Dictionary<string, object>();
         readonly List<ModelNode> nodes = new List<ModelNode>();
+        // The state kept by AcceptChanges, to which Undo returns; a node never accepted returns to empty.
+        Dictionary<string, object> acceptedValues = new Dictionary<string, object>();
+        List<ModelNode> acceptedNodes = new List<ModelNode>();
 
         public ModelNode(ModelNodeInfo nodeInfo, string nodeId) {
             NodeInfo = nodeInfo;
@@ -79,9 +82,47 @@ namespace DevExpress.ExpressApp.Model.Core {
             node.Parent = this;
             nodes.Add(node);
         }
-        internal void RemoveChild(ModelNode node) {
+        internal virtual void RemoveChild(ModelNode node) {
             nodes.Remove(node);
             node.Parent = null;
+        }
+        public void Remove() {
+            if(Parent != null) Parent.RemoveChild(this);
+        }
+        // A copy of the node and its children under the parent; values naming a node of the copied tree name its copy.
+        public ModelNode CloneTo(ModelNode parent, string id) {
+            var copies = new Dictionary<ModelNode, ModelNode>();
+            var clone = CopyTo(parent, id, copies);
+            foreach(var copy in copies.Values)
+                foreach(var pair in copy.values.ToList()) {
+                    ModelNode target;
+                    if(pair.Value is ModelNode && copies.TryGetValue((ModelNode)pair.Value, out target)) copy.values[pair.Key] = target;
+                }
+            return clone;
+        }
+        ModelNode CopyTo(ModelNode parent, string id, Dictionary<ModelNode, ModelNode> copies) {
+            var copy = NodeInfo.CreateNode(GetType(), id);
+            copies[this] = copy;
+            foreach(var pair in values) copy.values[pair.Key] = pair.Value;
+            parent.AddNode(copy);
+            foreach(var node in nodes) node.CopyTo(copy, node.Id, copies);
+            return copy;
+        }
+        // Takes the node's values and child nodes, and those of its children, as the state Undo returns to.
+        public void AcceptChanges() {
+            acceptedValues = new Dictionary<string, object>(values);
+            acceptedNodes = new List<ModelNode>(nodes);
+            foreach(var node in nodes) node.AcceptChanges();
+        }
+        // Drops the changes made since AcceptChanges: values set, nodes added or removed, here and below.
+        public void Undo() {
+            values.Clear();
+            foreach(var pair in acceptedValues) values[pair.Key] = pair.Value;
+            foreach(var node in nodes.ToList()) RemoveChild(node);
+            foreach(var node in acceptedNodes) {
+                AddNode(node);
+                node.Undo();
+            }
         }
 
         PropertyInfo FindProperty(string name) {

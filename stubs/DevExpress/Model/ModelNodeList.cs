@@ -14,6 +14,10 @@ namespace DevExpress.ExpressApp.Model.Core {
             base.AddNode(node);
             if(node is T) items.Add((T)(object)node);
         }
+        internal override void RemoveChild(ModelNode node) {
+            if(node is T) items.Remove((T)(object)node);
+            base.RemoveChild(node);
+        }
         T IModelList<T>.this[string id] {
             get { return items.FirstOrDefault(i => ((ModelNode)(object)i).Id == id); }
         }

@@ -132,6 +132,21 @@ namespace DevExpress.XtraLayout {
             item.Conceal();
             OnItemChanged();
         }
+        // Takes every item out of the layout and out of the hidden items, to build the layout anew.
+        internal void ClearItems() {
+            foreach(BaseLayoutItem item in Root.Items) {
+                item.Conceal();
+                Root.RemoveChild(item);
+            }
+            hiddenItems.Clear();
+        }
+        // A drag that an automated test plays is carried by the test, not by the system's drag loop.
+        public new DragDropEffects DoDragDrop(object data, DragDropEffects allowedEffects) {
+            if(DevExpress.ExpressApp.EasyTest.WinAdapter.Testers.ActiveActions.TakeDragData(data)) {
+                return allowedEffects;
+            }
+            return base.DoDragDrop(data, allowedEffects);
+        }
         internal void Unhide(BaseLayoutItem item) {
             hiddenItems.Remove(item);
         }

@@ -59,6 +59,11 @@ namespace DevExpress.XtraTab {
         }
         // The WinForms tab control draws its header text horizontally only; the setting is kept as given.
         public TabOrientation HeaderOrientation { get; set; }
+        // Default leaves the headers on one row, as the WinForms control does.
+        public DevExpress.Utils.DefaultBoolean MultiLine {
+            get { return Multiline ? DevExpress.Utils.DefaultBoolean.True : DevExpress.Utils.DefaultBoolean.False; }
+            set { Multiline = value == DevExpress.Utils.DefaultBoolean.True; }
+        }
         public event TabPageChangedEventHandler SelectedPageChanged;
         protected override void OnSelectedIndexChanged(EventArgs e) {
             base.OnSelectedIndexChanged(e);
