@@ -8,12 +8,15 @@ namespace DevExpress.ExpressApp.Design.BusinessObjectEditorUI {
     /// <summary>
     /// Shows a view setting of a wrapper in the property grid by the view's id and offers the views of
     /// the setting's kind (detail or list) of the whole application model; an id is turned back into
-    /// the view it names, an empty one into none.
+    /// the view it names, an empty one or one of a view of another kind into none.
     /// </summary>
     public class ObjectWrapperStringToModelViewConverter : TypeConverter {
         private static IModelViews GetViews(ITypeDescriptorContext context) {
             IModelNodeContainer container = context != null ? context.Instance as IModelNodeContainer : null;
             return container != null && container.ModelNode != null ? container.ModelNode.Application.Views : null;
+        }
+        private static Type GetViewType(ITypeDescriptorContext context) {
+            return context != null && context.PropertyDescriptor != null ? context.PropertyDescriptor.PropertyType : typeof(IModelView);
         }
         public override bool CanConvertFrom(ITypeDescriptorContext context, Type sourceType) {
             return sourceType == typeof(string) || base.CanConvertFrom(context, sourceType);
@@ -24,7 +27,8 @@ namespace DevExpress.ExpressApp.Design.BusinessObjectEditorUI {
                 return base.ConvertFrom(context, culture, value);
             }
             IModelViews views = GetViews(context);
-            return String.IsNullOrEmpty(id) || views == null ? null : views[id];
+            IModelView view = String.IsNullOrEmpty(id) || views == null ? null : views[id];
+            return view != null && GetViewType(context).IsInstanceOfType(view) ? view : null;
         }
         public override object ConvertTo(ITypeDescriptorContext context, CultureInfo culture, object value, Type destinationType) {
             if(destinationType == typeof(string)) {
@@ -38,7 +42,7 @@ namespace DevExpress.ExpressApp.Design.BusinessObjectEditorUI {
         public override StandardValuesCollection GetStandardValues(ITypeDescriptorContext context) {
             List<IModelView> result = new List<IModelView>();
             IModelViews views = GetViews(context);
-            Type viewType = context.PropertyDescriptor != null ? context.PropertyDescriptor.PropertyType : typeof(IModelView);
+            Type viewType = GetViewType(context);
             if(views != null) {
                 foreach(IModelView view in views) {
                     if(viewType.IsInstanceOfType(view)) {

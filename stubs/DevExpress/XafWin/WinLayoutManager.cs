@@ -163,7 +163,7 @@ namespace DevExpress.ExpressApp.Win.Layout {
         private string GetId(BaseLayoutItem item, string prefix) {
             string id;
             if(!ids.TryGetValue(item, out id)) {
-                int number = ids.Count + 1;
+                int number = 1;
                 while(ids.ContainsValue(prefix + number)) {
                     number++;
                 }

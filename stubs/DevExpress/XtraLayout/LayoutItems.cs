@@ -143,17 +143,19 @@ namespace DevExpress.XtraLayout {
             }
         }
         public bool TextVisible { get; set; } = true;
+        // The caption follows the item's left padding, where a press grabs the item itself.
+        internal const int Padding = 12;
         internal Rectangle TextBounds {
             get {
                 int width = !TextVisible || string.IsNullOrEmpty(Text) ? 0 : TextRenderer.MeasureText(Text, Owner.Font).Width + 6;
-                return new Rectangle(Bounds.X, Bounds.Y, Math.Min(width, Bounds.Width / 2), Bounds.Height);
+                return new Rectangle(Bounds.X + Padding, Bounds.Y, Math.Min(width, Bounds.Width / 2), Bounds.Height);
             }
         }
         internal override void Arrange(Rectangle bounds) {
             base.Arrange(bounds);
             if(control != null) {
                 Rectangle text = TextBounds;
-                control.Bounds = new Rectangle(text.Right + 3, bounds.Y + 3, bounds.Width - text.Width - 6, bounds.Height - 6);
+                control.Bounds = new Rectangle(text.Right + 3, bounds.Y + 3, bounds.Right - text.Right - 6, bounds.Height - 6);
                 control.Visible = true;
             }
         }
