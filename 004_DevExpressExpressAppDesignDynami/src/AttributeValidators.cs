@@ -21,7 +21,7 @@ namespace DevExpress.ExpressApp.Design.DynamicTypesManager
                     // The property itself is skipped, so re-validating a member that already
                     // carries the key reports no conflict.
                     if(propertyInfo.Name != property.Name && propertyInfo.GetCustomAttributes(typeof(KeyAttribute), true).Length > 0) {
-                        return string.Format(Resources.PropertyHasKeyAttribute, propertyInfo.Name);
+                        return string.Format(Resources.Resources.PropertyHasKeyAttribute, propertyInfo.Name);
                     }
                 }
             }
@@ -53,7 +53,7 @@ namespace DevExpress.ExpressApp.Design.DynamicTypesManager
                 // Both ends being collections means a many-to-many association, where aggregation
                 // is rejected. This assumes an associated property was found.
                 if(IsCollectionType(propertyModel.PropertyType) && IsCollectionType(associatedPropertyInfo.PropertyType)) {
-                    return Resources.AggregatedIsNotForManyToMany;
+                    return Resources.Resources.AggregatedIsNotForManyToMany;
                 }
             }
             return null;

@@ -25,7 +25,6 @@ using DevExpress.CodeParser.CSharp;
 using DevExpress.ExpressApp.Model.Core;
 using DevExpress.Xpo;
 using DevExpress.ExpressApp.DC;
-using DevExpress.Data.Filtering;
 
 namespace DevExpress.ExpressApp.Design.DynamicTypesManager{
     /// <summary>
@@ -49,6 +48,33 @@ namespace DevExpress.ExpressApp.Design.DynamicTypesManager{
         private string projectFullName;
         private Project initializeActiveProject;
         private int lockCounter;
+
+        public DynamicTypesManager() {
+            projectTypesInfos = new Dictionary<string, ProjectTypesInfo>();
+            registeredProviders = new Dictionary<ObjectModel, DesignTypeDescriptionProvider>();
+            InitializeSimpleTypes();
+        }
+        /// <summary>
+        /// Joins the IDE's file, project, solution and window events to their handlers, once.
+        /// </summary>
+        private void SubscribeEvents() {
+            if (documentEvents != null) {
+                return;
+            }
+            Events2 events = (Events2)dte.Events;
+            documentEvents = events.get_DocumentEvents(null);
+            documentEvents.DocumentSaved += DocumentEvents_DocumentSaved;
+            projectItemsEvents = events.ProjectItemsEvents;
+            projectItemsEvents.ItemAdded += ProjectItemsEvents_ItemAdded;
+            projectItemsEvents.ItemRemoved += ProjectItemsEvents_ItemRemoved;
+            projectItemsEvents.ItemRenamed += ProjectItemsEvents_ItemRenamed;
+            projectsEvents = events.ProjectsEvents;
+            projectsEvents.ItemRenamed += projectsEvents_ItemRenamed;
+            solutionEvents = events.SolutionEvents;
+            solutionEvents.AfterClosing += SolutionEvents_AfterClosing;
+            windowEvents = events.get_WindowEvents(null);
+            windowEvents.WindowActivated += windowEvents_WindowActivated;
+        }
 
         /// <summary>
         /// A name counts as generic when it holds "&lt;" (C#) or "(" (VB).
@@ -274,7 +300,9 @@ namespace DevExpress.ExpressApp.Design.DynamicTypesManager{
             foreach (ObjectModel entityType in entityTypes) {
                 if (!entityType.IsEnum) {
                     try {
-                        entityType.RegisterDescriptionProvider(new DesignTypeDescriptionProvider(entityType));
+                        DesignTypeDescriptionProvider provider = new DesignTypeDescriptionProvider(entityType);
+                        entityType.RegisterDescriptionProvider(provider);
+                        registeredProviders[entityType] = provider;
                     }
                     catch {
                         // The failure is recorded so that the next InitProjectTypes rebuilds from
@@ -381,7 +409,7 @@ namespace DevExpress.ExpressApp.Design.DynamicTypesManager{
             }
             
             if (languageElement != null) {
-                Expression qualifier = languageElement is IHasQualifier ? ((IHasQualifier)languageElement).Qualifier : null;
+                CodeParser.Expression qualifier = languageElement is IHasQualifier ? ((IHasQualifier)languageElement).Qualifier : null;
                 string qualifierString = qualifier != null ? qualifier.ToString() : null;
                 if (qualifierString != null) {
                     // A "global." prefix is removed so the rest can be matched as an ordinary full
@@ -465,7 +493,7 @@ namespace DevExpress.ExpressApp.Design.DynamicTypesManager{
         }
         private void CheckEntitySourceFile(string sourceFileName, int entitiesCount) {
             if (entitiesCount == 0) {
-                throw new InvalidOperationException(string.Format(Resources.CodeFileNoEntityType, sourceFileName));
+                throw new InvalidOperationException(string.Format(Resources.Resources.CodeFileNoEntityType, sourceFileName));
             }
         }
         private void CheckEntityTypeName(string sourceFileName, string entityName) {
@@ -480,7 +508,7 @@ namespace DevExpress.ExpressApp.Design.DynamicTypesManager{
             }
             string joinedFullNames = string.Join(", ", fullNames.ToArray());
             if (entitiesCount > 1) {
-                throw new InvalidOperationException(string.Format(Resources.SeveralClassesWithSameName, entityName, joinedFullNames));
+                throw new InvalidOperationException(string.Format(Resources.Resources.SeveralClassesWithSameName, entityName, joinedFullNames));
             }
         }
         /// <summary>
@@ -629,7 +657,7 @@ namespace DevExpress.ExpressApp.Design.DynamicTypesManager{
         }
         protected void InitTypeInfo(Type type)
         {
-            TypeInfo parentType = (TypeInfo)XafTypesInfo.Instance.FindTypeInfo(type);
+            DC.TypeInfo parentType = (DC.TypeInfo)XafTypesInfo.Instance.FindTypeInfo(type);
             parentType.IsDomainComponent = true;
             bool isBrowsable, isIndexed;
             // Types without a Browsable attribute stay visible. A hidden type hides all its own
@@ -716,6 +744,7 @@ namespace DevExpress.ExpressApp.Design.DynamicTypesManager{
             projectFullName = null;
             this.serviceProvider = serviceProvider;
             dte = (DTE)serviceProvider.GetService(typeof(DTE));
+            SubscribeEvents();
             DynamicTypeService dynamicTypeService = (DynamicTypeService)serviceProvider.GetService(typeof(DynamicTypeService));
             typeResolutionService = dynamicTypeService.GetTypeResolutionService(pvHier);
             InitProjectTypes();
@@ -990,7 +1019,7 @@ namespace DevExpress.ExpressApp.Design.DynamicTypesManager{
                 return result;
             }
             else {
-                MessageBox.Show(string.Format(Resources.CannotFindSourceFile, type.FullName), Resources.BusinessObjectEditor, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(string.Format(Resources.Resources.CannotFindSourceFile, type.FullName), Resources.Resources.BusinessObjectEditor, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return false;
             }
         }

@@ -7,7 +7,7 @@ namespace DevExpress.ExpressApp.Design.DynamicTypesManager {
     using System.Reflection;
     using DevExpress.CodeParser;
 
-    public enum AssociationType { OneToOne, ManyToOne, ManyToMany}
+    public enum AssociationType { OneToOne, ManyToOne, ManyToMany, OneToMany = ManyToOne }
     public interface ICodeProvider : IEntityProvider {
         Property CreateProperty(string name, Type propertyType);
         /// <summary>

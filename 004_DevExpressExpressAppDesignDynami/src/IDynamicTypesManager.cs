@@ -12,7 +12,6 @@ namespace DevExpress.ExpressApp.Design.DynamicTypesManager {
     using DevExpress.CodeParser;
     using DevExpress.ExpressApp.DC;
     using DevExpress.Xpo;
-    using DevExpress.Xpo.DB;
     using EnvDTE;
     using EnvDTE80;
     using Microsoft.VisualStudio.Shell.Interop;

@@ -1,5 +1,6 @@
 /*
- * Change notification for a class model, carrying the kind of change and an optional value.
+ * Change notification for a class model, carrying the kind of change and, for a property change, the property
+ * (ModelChangedEventArgs, in ObjectModel.cs).
  * DesignCustomTypeDescriptor rebuilds its descriptors on four of these kinds.
  */
 namespace DevExpress.ExpressApp.Design.DynamicTypesManager {
@@ -12,22 +13,8 @@ namespace DevExpress.ExpressApp.Design.DynamicTypesManager {
         PropertyUpdated,
         ModelUpdated,
         BeginUpdate,
-        EndUpdate
-    }
-    public class ModelChangedEventArgs : EventArgs {
-        public ModelChangedEventArgs(ModelChangeType changeType) {
-            ChangeType = changeType;
-        }
-        /// <summary>
-        /// Value stays null when the single-argument constructor is used.
-        /// </summary>
-        public ModelChangedEventArgs(ModelChangeType changeType, object value) {
-            ChangeType = changeType;
-            Value = value;
-        }
-
-        public ModelChangeType ChangeType { get; private set; }
-        public object Value { get; private set; }
+        EndUpdate,
+        BoViewAffecting
     }
     public interface INotifyModelChanged {
         event EventHandler<ModelChangedEventArgs> ModelChanged;

@@ -18,7 +18,22 @@ namespace DevExpress.ExpressApp.Design.DynamicTypesManager {
     using Microsoft.VisualStudio.Shell.Design;
     using Microsoft.VisualStudio.Shell.Interop;
 
+    public interface ITypesInfoProvider {
+        ITypesInfo GetTypesInfo(IServiceProvider serviceProvider, ProjectItem projectItem);
+    }
     public class TypesInfoProvider : ITypesInfoProvider {
+        /// <summary>
+        /// One registry per project, built on first request and kept until a build of the project succeeds.
+        /// </summary>
+        public ITypesInfo GetTypesInfo(IServiceProvider serviceProvider, ProjectItem projectItem) {
+            string projectName = ProjectWrapper.Create(projectItem.ContainingProject).FullName;
+            ITypesInfo typesInfo;
+            if(!projectTypesInfos.TryGetValue(projectName, out typesInfo)) {
+                typesInfo = CreatedTypesInfoCore(serviceProvider, projectItem);
+                projectTypesInfos[projectName] = typesInfo;
+            }
+            return typesInfo;
+        }
         public TypesInfoProvider() {
             projectTypesInfos = new Dictionary<string, ITypesInfo>();
         }

@@ -645,7 +645,7 @@ namespace DevExpress.ExpressApp.Design.DynamicTypesManager {
             }
             baseType = null;
             dynamicTypesManager = null;
-            if (partialObjectModel != null && partialObjectModel != null) {
+            if (partialObjectModel != null) {
                 partialObjectModel.Dispose();
             }
         }

@@ -281,7 +281,7 @@ namespace DevExpress.ExpressApp.Design.DynamicTypesManager {
         public override Type ReturnType {
             get {
                 if(!isGetter) return typeof(void);
-                return propertyModel.ReflectedType;
+                return propertyModel.PropertyType;
             }
         }
         /// <summary>
@@ -308,13 +308,13 @@ namespace DevExpress.ExpressApp.Design.DynamicTypesManager {
         MethodAttributes GetMethodAttributes(MemberVisibility memberVisibility) {
             switch(memberVisibility) {
                 case MemberVisibility.Internal:
-                    return MethodAttributes.Private;
+                    return MethodAttributes.Assembly;
                 case MemberVisibility.Public:
                     return MethodAttributes.Public;
                 case MemberVisibility.Protected:
                     return MethodAttributes.Family;
                 case MemberVisibility.ProtectedInternal:
-                    return MethodAttributes.Assembly;
+                    return MethodAttributes.FamORAssem;
                 case MemberVisibility.ProtectedOrInternal:
                     return MethodAttributes.FamORAssem;
                 case MemberVisibility.Private:
@@ -361,7 +361,7 @@ namespace DevExpress.ExpressApp.Design.DynamicTypesManager {
         /// </summary>
         public override ParameterInfo[] GetParameters() {
             if(!isGetter) {
-                return new ParameterInfo[] { new ParameterModel("value", isGetter ? typeof(void) : propertyModel.ReflectedType) };
+                return new ParameterInfo[] { new ParameterModel("value", isGetter ? typeof(void) : propertyModel.PropertyType) };
             }
             return new ParameterInfo[] { };
         }

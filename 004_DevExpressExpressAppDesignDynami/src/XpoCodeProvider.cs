@@ -3,11 +3,9 @@ using System.CodeDom;
 using System.CodeDom.Compiler;
 using System.Windows.Forms;
 using DevExpress.CodeParser;
-using DevExpress.Data.Filtering;
 using DevExpress.Xpo;
 using DevExpress.ExpressApp.DC;
 using DevExpress.ExpressApp;
-using DevExpress.ExpressApp.Actions;
 namespace DevExpress.ExpressApp.Design.DynamicTypesManager {
     /// <summary>
     /// C# flavor of the code provider: builds equality as a relational operation and generic names

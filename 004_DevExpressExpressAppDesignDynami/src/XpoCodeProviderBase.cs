@@ -39,8 +39,8 @@ namespace DevExpress.ExpressApp.Design.DynamicTypesManager {
                 new AttributeDescriptor("DisplayName", typeof(XafDisplayNameAttribute), null, "DisplayName", typeof(string), ""),
                 new AttributeDescriptor("DefaultProperty", typeof(XafDefaultPropertyAttribute), null, "Name", typeof(string), ""),
                 new AttributeDescriptor("ImmediatePostData", typeof(ImmediatePostDataAttribute), null),
-                new AttributeDescriptor("ImageName", typeof(ImageNameAttribute), null, "ImageName", typeof(string), "") { PropertyAttributes = new Attribute[] {new EditorAttribute("DevExpress.ExpressApp.Win.Core.ModelEditor.ImageGalleryModelEditorControl, DevExpress.ExpressApp.Win.v13.2, Version=13.2.9.0, Culture=neutral, PublicKeyToken=b88d1754d700e49a", typeof(UITypeEditor))} },
-                new AttributeDescriptor("ToolTip", typeof(ToolTipAttribute), null, "ToolTip", typeof(string), "") { PropertyAttributes = new Attribute[] {new EditorAttribute(typeof(MultilineStringEditor), typeof(UITypeEditor))} },
+                new AttributeDescriptor("ImageName", typeof(ImageNameAttribute), null, "ImageName", typeof(string), "") { PropertyAttributes = new System.Attribute[] {new EditorAttribute("DevExpress.ExpressApp.Win.Core.ModelEditor.ImageGalleryModelEditorControl, DevExpress.ExpressApp.Win.v13.2, Version=13.2.9.0, Culture=neutral, PublicKeyToken=b88d1754d700e49a", typeof(UITypeEditor))} },
+                new AttributeDescriptor("ToolTip", typeof(ToolTipAttribute), null, "ToolTip", typeof(string), "") { PropertyAttributes = new System.Attribute[] {new EditorAttribute(typeof(MultilineStringEditor), typeof(UITypeEditor))} },
                 new AttributeDescriptor("DataSourceProperty", typeof(DataSourcePropertyAttribute), null, "DataSourceProperty", typeof(string), ""),
                 new AttributeDescriptor("ExpandObjectMembers", typeof(ExpandObjectMembersAttribute), null, "ExpandingMode", typeof(ExpandObjectMembers), ExpandObjectMembersAttribute.AggregatedObjectMembersDefaultExpandingMode) { Validator = new BusinessObjectAttributeValidator() },
                 new AttributeDescriptor("Size", typeof(SizeAttribute), null, "Size", typeof(int), 100) { Validator = new StringAttributeValidator() }
@@ -195,8 +195,8 @@ namespace DevExpress.ExpressApp.Design.DynamicTypesManager {
             return null;
         }
         /// <summary>
-        /// Scans only the direct children of the setter for an assignment of the form field.X =
-        /// this and returns X; assignments nested inside if blocks are not visited by this loop.
+        /// Scans the setter's statements, and those nested in if blocks, for an assignment of the
+        /// form field.X = this and returns X.
         /// </summary>
         private String GetOneToOneBackReferencePropertyName(String fieldName, LanguageElement element) {
             foreach (LanguageElement langElement in element) {
@@ -208,6 +208,12 @@ namespace DevExpress.ExpressApp.Design.DynamicTypesManager {
                             String backReferencePropertyName = qualifiedElementReference.Name;
                             return backReferencePropertyName;
                         }
+                    }
+                }
+                else if (langElement is If) {
+                    String nestedBackReferencePropertyName = GetOneToOneBackReferencePropertyName(fieldName, langElement);
+                    if (nestedBackReferencePropertyName != null) {
+                        return nestedBackReferencePropertyName;
                     }
                 }
             }

@@ -1,0 +1,34 @@
+// Stand-in for the framework's image loader (DevExpress.ExpressApp.Utils): images embedded in assemblies.
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+
+namespace DevExpress.ExpressApp.Utils {
+    public abstract class ImageSource {
+        public abstract Image FindImage(string name);
+    }
+    // The images embedded in the named assembly, found by resource name ending.
+    public class AssemblyResourceImageSource : ImageSource {
+        public AssemblyResourceImageSource(string assemblyName) { AssemblyName = assemblyName; }
+        public string AssemblyName { get; private set; }
+        public override Image FindImage(string name) {
+            Assembly assembly = AppDomain.CurrentDomain.GetAssemblies().FirstOrDefault(a => a.GetName().Name == AssemblyName);
+            return assembly == null ? null : ImageLoader.LoadFromResource(assembly, name, false);
+        }
+    }
+    public class ImageLoader {
+        static ImageLoader instance;
+        readonly List<ImageSource> sources = new List<ImageSource>();
+        public static ImageLoader Instance { get { return instance ?? (instance = new ImageLoader()); } }
+        public static void Reset() { instance = null; }
+        public static void Init(params ImageSource[] imageSources) { Instance.sources.AddRange(imageSources); }
+        public IList<ImageSource> Sources { get { return sources; } }
+        public Image LoadFromResource(Assembly assembly, string name) { return LoadFromResource(assembly, name, true); }
+        internal static Image LoadFromResource(Assembly assembly, string name, bool anyExtension) {
+            string resource = assembly.GetManifestResourceNames().FirstOrDefault(r => r.EndsWith(name) || anyExtension && r.EndsWith(name + ".png"));
+            return resource == null ? null : Image.FromStream(assembly.GetManifestResourceStream(resource));
+        }
+    }
+}
