@@ -532,7 +532,8 @@ namespace DevExpress.ExpressApp.Design.DynamicTypesManager{
             // oldName is only a file name, so it is joined with the new file's directory. This
             // assumes a rename within one folder.
             string oldFileName = Path.Combine(Path.GetDirectoryName(newFileName), oldName);
-            foreach (Type type in GetTypesBySourceFile(oldFileName)) {
+            // The list is copied first because the loop changes the map GetTypesBySourceFile reads.
+            foreach (Type type in new List<Type>(GetTypesBySourceFile(oldFileName))) {
                 projectTypesInfo.SourceFileNames[type] = newFileName;
             }
         }

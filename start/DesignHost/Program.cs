@@ -10,7 +10,18 @@ namespace DesignHost {
         static int Main(string[] args) {
             if(args.Length == 1 && File.Exists(args[0]))
                 return DesignComponents(Assembly.LoadFrom(Path.GetFullPath(args[0])));
+            if(args.Length >= 1 && Directory.Exists(args[0])) {
+                try {
+                    Console.Write(new FolderMode(args[0]).Run(args.Skip(1).ToArray()));
+                    return 0;
+                }
+                catch(ArgumentException e) {
+                    Console.Error.WriteLine(e.Message);
+                    return 2;
+                }
+            }
             Console.Error.WriteLine("usage: DesignHost <business classes assembly>");
+            Console.Error.WriteLine(FolderMode.Usage);
             return 2;
         }
 

@@ -75,7 +75,7 @@ namespace DevExpress.CodeParser.CSharp {
             }
             else if (node is EnumElement) {
                 var element = (EnumElement)node;
-                Line(element.Name + (element.ValueText != null ? " = " + element.ValueText : "") + ",");
+                Line(element.Name + (element.ValueText != null ? " = " + element.ValueText : "") + (node.Parent.Nodes.OfType<EnumElement>().Last() == node ? "" : ","));
             }
             else if (node is Variable) Line(Modifiers((Member)node) + Statement(node));
             else if (node is RawText) WriteText(((RawText)node).Text);
@@ -115,6 +115,10 @@ namespace DevExpress.CodeParser.CSharp {
             string header = Modifiers(property) + property.MemberType + " " + property.Name;
             if (property.IsExpressionBodied && property.Getter != null && property.Getter.NodeCount == 1 && property.Getter.Nodes[0] is Return) {
                 Line(header + " => " + ExpressionText(((Return)property.Getter.Nodes[0]).Expression) + ";");
+                return;
+            }
+            if (property.Nodes.All(n => n is PropertyAccessor && !((PropertyAccessor)n).HasBody && n.LeadingText == null)) {
+                Line(header + " { " + string.Concat(property.Nodes.Select(n => Modifiers((Member)n) + (n is Get ? "get; " : "set; "))) + "}" + (property.Initializer != null ? " = " + property.Initializer + ";" : ""));
                 return;
             }
             Open(header);
