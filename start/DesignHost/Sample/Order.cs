@@ -1,0 +1,5 @@
+namespace Sample.Module {
+    public partial class Order {
+        public string Note { get; set; }
+    }
+}
