@@ -57,15 +57,15 @@ namespace DevExpress.CodeParser.CSharp {
             }
             else if (type is ClassDeclarationSyntax || type is InterfaceDeclarationSyntax || type is EnumDeclarationSyntax)
                 result = ConvertType(type);
-            else if (member is PropertyDeclarationSyntax)
+            else if (member is PropertyDeclarationSyntax && ((PropertyDeclarationSyntax)member).ExplicitInterfaceSpecifier == null)
                 result = ConvertProperty((PropertyDeclarationSyntax)member);
             else if (member is FieldDeclarationSyntax && ((FieldDeclarationSyntax)member).Declaration.Variables.Count == 1)
                 result = ConvertField((FieldDeclarationSyntax)member);
             else if (member is MethodDeclarationSyntax || member is ConstructorDeclarationSyntax) {
                 SyntaxToken identifier = member is MethodDeclarationSyntax ? ((MethodDeclarationSyntax)member).Identifier : ((ConstructorDeclarationSyntax)member).Identifier;
-                string text = Text(member);
                 int start = identifier.SpanStart - member.SpanStart;
-                result = new Method(text.Substring(0, start), identifier.Text, text.Substring(start + identifier.Text.Length));
+                string[] parts = Text(member, member.ToString().Insert(start + identifier.Text.Length, "\u0001").Insert(start, "\u0001")).Split('\u0001');
+                result = new Method(parts[0], identifier.Text, parts[2]);
                 SetModifiers((Member)result, member.Modifiers);
                 return Lead(result, member);
             }
@@ -174,7 +174,7 @@ namespace DevExpress.CodeParser.CSharp {
                 var temp = new LanguageElement();
                 AddStatements(temp, ifStatement.Statement is BlockSyntax ? ((BlockSyntax)ifStatement.Statement).Statements : (IEnumerable<StatementSyntax>)new[] { ifStatement.Statement });
                 foreach (LanguageElement element in temp.Nodes.ToList()) body.Add(element);
-                return new If(ConvertExpression(ifStatement.Condition), body);
+                return new If(ConvertExpression(ifStatement.Condition), body) { HasBraces = ifStatement.Statement is BlockSyntax };
             }
             return Raw(statement);
         }
@@ -239,6 +239,7 @@ namespace DevExpress.CodeParser.CSharp {
                 foreach (AttributeSyntax attributeSyntax in list.Attributes) {
                     var attribute = new Attribute { Name = attributeSyntax.Name.ToString() };
                     attribute.SetTarget(element);
+                    attribute.HasEmptyParentheses = attributeSyntax.ArgumentList != null && attributeSyntax.ArgumentList.Arguments.Count == 0;
                     if (attributeSyntax.ArgumentList != null)
                         foreach (AttributeArgumentSyntax argument in attributeSyntax.ArgumentList.Arguments)
                             attribute.Arguments.Add(argument.NameEquals != null || argument.NameColon != null ? new RawExpression(argument.ToString()) : ConvertExpression(argument.Expression));
@@ -272,10 +273,10 @@ namespace DevExpress.CodeParser.CSharp {
         }
 
         // The element's own text with the first line's indentation taken off the following lines.
-        static string Text(SyntaxNode node) {
+        static string Text(SyntaxNode node, string nodeText = null) {
             int column = node.GetLocation().GetLineSpan().StartLinePosition.Character;
             var text = new StringBuilder();
-            string[] lines = node.ToString().Replace("\r\n", "\n").Split('\n');
+            string[] lines = (nodeText ?? node.ToString()).Replace("\r\n", "\n").Split('\n');
             for (int i = 0; i < lines.Length; i++) {
                 string line = lines[i];
                 int strip = 0;

@@ -64,8 +64,7 @@ namespace DevExpress.CodeParser.CSharp {
             WriteText(node.LeadingText);
             var codeElement = node as CodeElement;
             if (codeElement != null)
-                foreach (AttributeSection section in codeElement.AttributeSections)
-                    Line("[" + (section.Name != null ? section.Name + ": " : "") + string.Join(", ", section.Nodes.Select(AttributeText)) + "]");
+                foreach (AttributeSection section in codeElement.AttributeSections) Line(SectionText(section));
             if (node is Namespace) WriteNamespace((Namespace)node);
             else if (node is TypeDeclaration) WriteType((TypeDeclaration)node);
             else if (node is Property) WriteProperty((Property)node);
@@ -118,7 +117,7 @@ namespace DevExpress.CodeParser.CSharp {
                 return;
             }
             if (property.Nodes.All(n => n is PropertyAccessor && !((PropertyAccessor)n).HasBody && n.LeadingText == null)) {
-                Line(header + " { " + string.Concat(property.Nodes.Select(n => Modifiers((Member)n) + (n is Get ? "get; " : "set; "))) + "}" + (property.Initializer != null ? " = " + property.Initializer + ";" : ""));
+                Line(header + " { " + string.Concat(property.Nodes.Select(n => AccessorHeader((PropertyAccessor)n) + "; ")) + "}" + (property.Initializer != null ? " = " + property.Initializer + ";" : ""));
                 return;
             }
             Open(header);
@@ -126,7 +125,7 @@ namespace DevExpress.CodeParser.CSharp {
                 var accessor = node as PropertyAccessor;
                 if (accessor == null) { Write(node); continue; }
                 WriteText(accessor.LeadingText);
-                string keyword = Modifiers(accessor) + (accessor is Get ? "get" : "set");
+                string keyword = AccessorHeader(accessor);
                 if (!accessor.HasBody) Line(keyword + ";");
                 else if (accessor.NodeCount == 1 && !(accessor.Nodes[0] is If) && accessor.Nodes[0].LeadingText == null && !(accessor.Nodes[0] is RawText && ((RawText)accessor.Nodes[0]).Text.Contains("\n")))
                     Line(keyword + " { " + Statement(accessor.Nodes[0]) + " }");
@@ -145,6 +144,11 @@ namespace DevExpress.CodeParser.CSharp {
             string text;
             if (node is If) {
                 var ifStatement = (If)node;
+                if (!ifStatement.HasBraces && ifStatement.NodeCount == 1) {
+                    text = "if (" + ExpressionText(ifStatement.Condition) + ") " + Statement(ifStatement.Nodes[0]);
+                    if (write) WriteText(text);
+                    return text;
+                }
                 if (!write) return "if (" + ExpressionText(ifStatement.Condition) + ") { " + string.Join(" ", ifStatement.Nodes.Select(n => Statement(n))) + " }";
                 Open("if (" + ExpressionText(ifStatement.Condition) + ")");
                 foreach (LanguageElement statement in ifStatement.Nodes) Write(statement);
@@ -162,9 +166,15 @@ namespace DevExpress.CodeParser.CSharp {
             return text;
         }
 
+        static string AccessorHeader(PropertyAccessor accessor) {
+            return string.Concat(accessor.AttributeSections.Select(a => SectionText(a) + " ")) + Modifiers(accessor) + (accessor is Get ? "get" : "set");
+        }
+        static string SectionText(AttributeSection section) {
+            return "[" + (section.Name != null ? section.Name + ": " : "") + string.Join(", ", section.Nodes.Select(AttributeText)) + "]";
+        }
         static string AttributeText(LanguageElement node) {
             var attribute = (Attribute)node;
-            return attribute.Name + (attribute.ArgumentCount > 0 ? "(" + string.Join(", ", attribute.Arguments.Select(ExpressionText)) + ")" : "");
+            return attribute.Name + (attribute.ArgumentCount > 0 ? "(" + string.Join(", ", attribute.Arguments.Select(ExpressionText)) + ")" : attribute.HasEmptyParentheses ? "()" : "");
         }
 
         static string Modifiers(Member member) {

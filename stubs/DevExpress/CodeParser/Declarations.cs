@@ -128,6 +128,7 @@ namespace DevExpress.CodeParser {
         public override LanguageElementType ElementType { get { return LanguageElementType.Attribute; } }
         public NodeList<Expression> Arguments { get { return arguments ?? (arguments = new NodeList<Expression>(this)); } }
         public int ArgumentCount { get { return Arguments.Count; } }
+        public bool HasEmptyParentheses { get; set; }
         public CodeElement Target { get; private set; }
         public void SetTarget(CodeElement target) { Target = target; }
     }

@@ -122,5 +122,6 @@ namespace DevExpress.CodeParser {
         }
         public override LanguageElementType ElementType { get { return LanguageElementType.If; } }
         public Expression Condition { get; private set; }
+        public bool HasBraces { get; set; } = true;
     }
 }
