@@ -140,7 +140,7 @@ namespace DesignHost {
             foreach (Type type in model.GetInterfaces()) text.AppendFormat("  implements: {0}\n", type.FullName);
             foreach (CodeAttribute attribute in model.CodeType.Attributes) text.AppendFormat("  [{0}]\n", AttributeText(attribute));
             foreach (PropertyInfo property in model.GetProperties()) {
-                text.AppendFormat("  {0} {1}{2}\n", property.PropertyType.FullName ?? property.PropertyType.Name, property.Name, property.DeclaringType != model ? "  (from " + property.DeclaringType.Name + ")" : "");
+                text.AppendFormat("  {0} {1}{2}\n", property.PropertyType.FullName ?? property.PropertyType.Name, property.Name, property.DeclaringType != model ? "  (" + (Path.GetFileName(Manager.FindTypeSourceFileName(property.DeclaringType)) ?? property.DeclaringType.Name) + ")" : "");
                 var propertyModel = property as PropertyModel;
                 if (propertyModel != null)
                     foreach (CodeAttribute attribute in propertyModel.CodeProperty.Attributes) text.AppendFormat("      [{0}]\n", AttributeText(attribute));

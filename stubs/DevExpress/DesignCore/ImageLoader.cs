@@ -15,7 +15,7 @@ namespace DevExpress.ExpressApp.Utils {
         public string AssemblyName { get; private set; }
         public override Image FindImage(string name) {
             Assembly assembly = AppDomain.CurrentDomain.GetAssemblies().FirstOrDefault(a => a.GetName().Name == AssemblyName);
-            return assembly == null ? null : ImageLoader.LoadFromResource(assembly, name, false);
+            return assembly == null ? null : ImageLoader.Instance.LoadFromResource(assembly, name);
         }
     }
     public class ImageLoader {
@@ -25,9 +25,9 @@ namespace DevExpress.ExpressApp.Utils {
         public static void Reset() { instance = null; }
         public static void Init(params ImageSource[] imageSources) { Instance.sources.AddRange(imageSources); }
         public IList<ImageSource> Sources { get { return sources; } }
-        public Image LoadFromResource(Assembly assembly, string name) { return LoadFromResource(assembly, name, true); }
-        internal static Image LoadFromResource(Assembly assembly, string name, bool anyExtension) {
-            string resource = assembly.GetManifestResourceNames().FirstOrDefault(r => r.EndsWith(name) || anyExtension && r.EndsWith(name + ".png"));
+        // The embedded resource whose name ends with the given name, with or without ".png".
+        public Image LoadFromResource(Assembly assembly, string name) {
+            string resource = assembly.GetManifestResourceNames().FirstOrDefault(r => r.EndsWith(name) || r.EndsWith(name + ".png"));
             return resource == null ? null : Image.FromStream(assembly.GetManifestResourceStream(resource));
         }
     }
