@@ -7,10 +7,6 @@ namespace DevExpress.Utils {
             if (argument == null) throw new ArgumentNullException(name);
         }
     }
-    public interface ISupportUpdate {
-        void BeginUpdate();
-        void EndUpdate();
-    }
 }
 namespace DevExpress.ExpressApp.Utils {
     public static class Guard {
