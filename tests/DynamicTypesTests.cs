@@ -144,6 +144,8 @@ namespace Enterprise.Tests {
             Assert.DoesNotContain("Product", host.Models.Select(m => m.Name));
             host.Solution.RemoveFile(Path.Combine(folder, "Item.cs"));
             Assert.DoesNotContain("Article", host.Models.Select(m => m.Name));
+            host.Solution.Close();
+            Assert.Empty(host.Models);
         }
     }
 }
