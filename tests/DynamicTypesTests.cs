@@ -114,6 +114,16 @@ namespace Enterprise.Tests {
         }
 
         [Fact]
+        public void SavingAClassOfASharedFileReloadsThatClass() {
+            File.WriteAllText(Path.Combine(Directory.CreateDirectory(folder).FullName, "Two.cs"),
+                "namespace Sample.Module { public class First : PersistentObject { } public class Second : PersistentObject { } }");
+            FolderMode host = Open();
+            host.Run(new[] { "add-property", "Second", "Code", "int" });
+            Assert.Equal(new[] { "Code" }, host.Model("Second").Properties.Select(p => p.Name));
+            Assert.Empty(host.Model("First").Properties);
+        }
+
+        [Fact]
         public void AddsChangesAndRemovesAttributesWithTheirValidation() {
             FolderMode host = Open();
             host.Run(new[] { "set-attribute", "Customer.Name", "Size", "20" });

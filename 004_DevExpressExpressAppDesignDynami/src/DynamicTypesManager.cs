@@ -910,7 +910,7 @@ namespace DevExpress.ExpressApp.Design.DynamicTypesManager{
         }
         /// <summary>
         /// Throws when the file has no class or interface. Otherwise it reinitialises the model
-        /// from the first one found.
+        /// from the one of the model's name, or the first one found when none has that name.
         /// </summary>
         public void Reload(Type type) {
             string sourceFileName = FindTypeSourceFileName(type);
@@ -921,7 +921,7 @@ namespace DevExpress.ExpressApp.Design.DynamicTypesManager{
                 entities.AddRange(sourceFile.AllTypes.OfType<Class>());
                 entities.AddRange(sourceFile.AllTypes.OfType<CodeParser.Interface>());
                 CheckEntitySourceFile(sourceFileName, entities.Count);
-                objectModel.Initialize(entities[0]);
+                objectModel.Initialize(entities.FirstOrDefault(entity => entity.Name == objectModel.Name) ?? entities[0]);
             }
         }
         /// <summary>

@@ -53,46 +53,52 @@ namespace DesignHost {
                 return args[i];
             };
             ObjectModel model = null;
+            // Only a class the code provider takes for a business class can be edited.
+            Func<string, ObjectModel> editable = name => {
+                ObjectModel found = Model(name);
+                if (found.CodeProvider == null) throw new ArgumentException(name + " is not a business class (no persistent base resolves)");
+                return found;
+            };
             switch (command) {
                 case "list": return List();
                 case "show": return Show(Model(arg(1)));
                 case "add-property":
-                    model = Model(arg(1));
+                    model = editable(arg(1));
                     model.CreateProperty(arg(2), ResolveType(arg(3)));
                     break;
                 case "add-association":
-                    model = Model(arg(1));
+                    model = editable(arg(1));
                     var kinds = new Dictionary<string, AssociationType> { { "one-to-one", AssociationType.OneToOne }, { "one-to-many", AssociationType.OneToMany }, { "many-to-many", AssociationType.ManyToMany } };
                     model.CreateAssociation(arg(2), Model(arg(3)), arg(4), kinds[arg(5)]);
                     return Show(model) + Show(Model(arg(3)));
                 case "rename-property":
-                    model = Model(arg(1));
+                    model = editable(arg(1));
                     Property(model, arg(2)).SetName(arg(3));
                     break;
                 case "retype-property":
-                    model = Model(arg(1));
+                    model = editable(arg(1));
                     Property(model, arg(2)).SetPropertyType(ResolveType(arg(3)));
                     break;
                 case "remove-property":
-                    model = Model(arg(1));
+                    model = editable(arg(1));
                     if (!model.RemoveProperty(Property(model, arg(2)))) return "not removed\n";
                     break;
                 case "move-property":
-                    model = Model(arg(1));
+                    model = editable(arg(1));
                     model.ReorderProperty(arg(2), arg(3), arg(4) == "before");
                     break;
                 case "rename-class":
-                    model = Model(arg(1));
+                    model = editable(arg(1));
                     model.ObjectName = arg(2);
                     break;
                 case "set-base":
-                    model = Model(arg(1));
+                    model = editable(arg(1));
                     model.BaseObjectType = ResolveType(arg(2));
                     break;
                 case "set-attribute":
                 case "remove-attribute":
                     string[] target = arg(1).Split('.');
-                    model = Model(target[0]);
+                    model = editable(target[0]);
                     string message = UpdateAttribute(model, target.Length > 1 ? Property(model, target[1]) : null, arg(2), command == "set-attribute", args.Length > 3 ? args[3] : null);
                     if (message != null) return message + "\n";
                     break;
