@@ -145,6 +145,7 @@ namespace DesignHost {
             if (model.BaseType != null) text.AppendFormat("  base: {0}\n", model.BaseType.FullName);
             foreach (Type type in model.GetInterfaces()) text.AppendFormat("  implements: {0}\n", type.FullName);
             foreach (CodeAttribute attribute in model.CodeType.Attributes) text.AppendFormat("  [{0}]\n", AttributeText(attribute));
+            if (model.IsEnum) text.AppendFormat("  values: {0}\n", string.Join(", ", model.GetMembers(BindingFlags.Public | BindingFlags.Static).Select(m => m.Name)));
             foreach (PropertyInfo property in model.GetProperties()) {
                 text.AppendFormat("  {0} {1}{2}\n", property.PropertyType.FullName ?? property.PropertyType.Name, property.Name, property.DeclaringType != model ? "  (" + (Path.GetFileName(Manager.FindTypeSourceFileName(property.DeclaringType)) ?? property.DeclaringType.Name) + ")" : "");
                 var propertyModel = property as PropertyModel;

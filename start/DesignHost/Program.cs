@@ -19,6 +19,10 @@ namespace DesignHost {
                     Console.Error.WriteLine(e.Message);
                     return 2;
                 }
+                catch(InvalidOperationException e) {
+                    Console.Error.WriteLine(e.Message);
+                    return 1;
+                }
             }
             Console.Error.WriteLine("usage: DesignHost <business classes assembly>");
             Console.Error.WriteLine(FolderMode.Usage);
