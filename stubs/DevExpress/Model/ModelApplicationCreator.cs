@@ -9,6 +9,7 @@ using System.Reflection;
 
 namespace DevExpress.ExpressApp.Model.Core {
     public static class ModelApplicationCreator {
+        public static bool DebugMode { get; set; }
         public static IModelApplication CreateApplicationModel(Assembly nodeAssembly, IEnumerable<Type> exportedTypes) {
             var rootClass = nodeAssembly.GetTypes().Single(t => typeof(ModelApplicationBase).IsAssignableFrom(t) && !t.IsAbstract);
             var application = (IModelApplication)new ModelNodeInfo(rootClass, nodeAssembly).CreateNode(rootClass, "Application");

@@ -4,7 +4,7 @@ using System;
 using System.ComponentModel;
 
 namespace DevExpress.Xpo {
-    public abstract class PersistentBase : INotifyPropertyChanged {
+    public abstract class PersistentBase : INotifyPropertyChanged, IXPSimpleObject {
         protected PersistentBase(Session session) {
             Session = session;
             session.ObjectChanged(this);
