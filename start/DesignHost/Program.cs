@@ -10,6 +10,11 @@ namespace DesignHost {
         static int Main(string[] args) {
             if(args.Length == 1 && File.Exists(args[0]))
                 return DesignComponents(Assembly.LoadFrom(Path.GetFullPath(args[0])));
+            if(args.Length == 3 && Directory.Exists(args[0]) && args[1] == "edit") {
+                FolderMode folder = new FolderMode(args[0]);
+                System.Windows.Forms.Application.Run(new EditorHost(folder).Open(folder.Model(args[2])));
+                return 0;
+            }
             if(args.Length >= 1 && Directory.Exists(args[0])) {
                 try {
                     Console.Write(new FolderMode(args[0]).Run(args.Skip(1).ToArray()));
@@ -26,6 +31,7 @@ namespace DesignHost {
             }
             Console.Error.WriteLine("usage: DesignHost <business classes assembly>");
             Console.Error.WriteLine(FolderMode.Usage);
+            Console.Error.WriteLine("usage: DesignHost <folder> edit <Class>   (the business object editor of the class)");
             return 2;
         }
 
