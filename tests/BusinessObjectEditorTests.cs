@@ -136,11 +136,12 @@ namespace Enterprise.Tests {
             Assert.Equal("Project_ListView1", editor.GetSelectedView());
             editor.SelectView("Project_DetailView1");
             Assert.Empty(editor.GetViewItemNames());
+            window.Panel.ObjectModel.CreateProperty("Budget", typeof(decimal));
             editor.GenerateViewContent();
-            Assert.Equal(new[] { "Name", "Code" }, editor.GetViewItemNames());
+            Assert.Equal(new[] { "Name", "Code", "Budget" }, editor.GetViewItemNames());
             editor.CloneView();
             Assert.Equal("Project_DetailView1_Cloned", editor.GetSelectedView());
-            Assert.Equal(new[] { "Name", "Code" }, editor.GetViewItemNames());
+            Assert.Equal(new[] { "Name", "Code", "Budget" }, editor.GetViewItemNames());
             editor.SelectView("Project_DetailView");
             host.Model.Views["Project_DetailView"].Caption = "Changed";
             editor.ResetView();

@@ -2,8 +2,12 @@
 // ModelNodeIdHelper, ModelEditorHelper; DevExpress.ExpressApp.Model.Core: ModelBrowsableAttribute,
 // NotNewNodeVisibleCalculator; DevExpress.Persistent.Base.CriteriaOptionsAttribute) and namespaces the
 // code imports without using a type from them. The content a view gets is plain: a detail view an editor
-// per member of its class, in one vertical group; a list view a column per member.
+// per member of its class (the public properties its type has now), in one vertical group; a list view a
+// column per member.
 using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using DevExpress.ExpressApp.Model.Core;
 
 namespace DevExpress.ExpressApp.Model {
@@ -32,10 +36,10 @@ namespace DevExpress.ExpressApp.Model {
                 detailView.Layout.Clear();
                 IModelLayoutGroup group = detailView.Layout.AddNode<IModelLayoutGroup>("Main");
                 group.Direction = DevExpress.ExpressApp.Layout.FlowDirection.Vertical;
-                foreach(IModelMember member in view.ModelClass.OwnMembers) {
-                    IModelPropertyEditor editor = detailView.Items.AddNode<IModelPropertyEditor>(member.Name);
-                    editor.PropertyName = member.Name;
-                    group.AddNode<IModelLayoutViewItem>(member.Name).ViewItem = editor;
+                foreach(string member in GetMembers(view.ModelClass)) {
+                    IModelPropertyEditor editor = detailView.Items.AddNode<IModelPropertyEditor>(member);
+                    editor.PropertyName = member;
+                    group.AddNode<IModelLayoutViewItem>(member).ViewItem = editor;
                 }
             }
             else {
@@ -43,10 +47,18 @@ namespace DevExpress.ExpressApp.Model {
                 foreach(ModelNode column in new System.Collections.Generic.List<ModelNode>(columns.Nodes)) {
                     column.Remove();
                 }
-                foreach(IModelMember member in view.ModelClass.OwnMembers) {
-                    columns.AddNode<IModelColumn>(member.Name).SetValue("PropertyName", member.Name);
+                foreach(string member in GetMembers(view.ModelClass)) {
+                    columns.AddNode<IModelColumn>(member).SetValue("PropertyName", member);
                 }
             }
+        }
+        // As the model's class members are made: not indexers, not those of the framework's base classes.
+        private static IEnumerable<string> GetMembers(IModelClass modelClass) {
+            if(modelClass.TypeInfo == null) {
+                return modelClass.OwnMembers.Select(member => member.Name);
+            }
+            return modelClass.TypeInfo.Type.GetProperties(BindingFlags.Public | BindingFlags.Instance)
+                .Where(p => p.GetIndexParameters().Length == 0 && p.DeclaringType.Assembly != typeof(ModelNode).Assembly).Select(p => p.Name);
         }
     }
 }
