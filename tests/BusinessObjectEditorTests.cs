@@ -218,6 +218,15 @@ namespace Enterprise.Tests {
         }
 
         [Fact]
+        public void SelectingAPropertyTheViewLacksAddsNothingToTheView() {
+            window.Panel.ObjectModel.CreateProperty("Budget", typeof(decimal));
+            editor.SelectProperty("Budget");
+            Assert.Equal("Budget", editor.GetSelectedProperty());
+            Assert.Null(editor.GetSelectedViewItem());
+            Assert.Equal(new[] { "Name", "Code" }, ((IModelDetailView)host.Model.Views["Project_DetailView"]).Items.Select(i => i.Id));
+        }
+
+        [Fact]
         public void GoesToSourceToTheModelEditorAndToTheAssociatedClassEditor() {
             editor.SelectProperty("Code");
             ToolbarItem("Go To", "Source").PerformClick();
