@@ -140,7 +140,7 @@ internal sealed class LicenseRenewalProcessor
 
         // The renewal must name the same license type the license currently has. Upgrading to a
         // different type is handled later in CreateRenewal.
-        var licenseTypesNotEq = license.LicenseType().TypeId != externalRenewal.CustomerLicenseType().TypeId;
+        var licenseTypesNotEq = license.LicenseType.TypeId != externalRenewal.CustomerLicenseType().TypeId;
         if (licenseTypesNotEq)
         {
             local.ClientResponseCode = ClientRenewalResponseCode.WrongRenewalCode;
@@ -212,7 +212,7 @@ internal sealed class LicenseRenewalProcessor
             IsTest = license.IsTest(),
             LicenseCode = string.Empty,
             LicenseExpiresOnDate = license.LicenseExpirationOnDateUtc(),
-            LicenseType = license.LicenseType(),
+            LicenseType = license.LicenseType,
             LicenseValidationDays = license.LicenseValidationDays(),
             SupportExpiresByProductVersionExpiresOn = license.SupportExpirationByProductVersionExpiresOnDateUtc(),
             SupportExpiresByProductVersionValidSince = license.SupportExpirationByProductVersionValidSinceDateUtc(),

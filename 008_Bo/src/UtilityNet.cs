@@ -11,6 +11,7 @@ using WeldaLio.Bo.Core.Request;
 using WeldaLio.Bo.Core.Response;
 using WeldaLio.Constants;
 using WeldaLio.Services.Encryption;
+using PluginsXml = WeldaLio.Bo.PluginsXml;
 
 #region MessageLog
 

@@ -1,0 +1,81 @@
+using System;
+using System.IO;
+using System.Xml.Serialization;
+using WeldaLio.Bo.Core;
+
+/// <summary>
+/// A local store: one file holding one object, XML-serialized and encrypted with the caller's
+/// symmetric key. A missing, unreadable or foreign file loads as nothing.
+/// </summary>
+internal abstract class LocalStoreBase
+{
+    private string _filePath;
+
+    protected void SetXmlFilePath(string path) { _filePath = path; }
+    protected void SetStorePath(string path) { _filePath = path; }
+    protected void SetRelativeFolderPath(string path) { _filePath = path; }
+
+    protected bool StoreDataInXmlFile(XmlSerializer serializer, SymmetricKey key, object obj)
+    {
+        try
+        {
+            byte[] plain;
+            using (var stream = new MemoryStream())
+            {
+                serializer.Serialize(stream, obj);
+                plain = stream.ToArray();
+            }
+            string directory = Path.GetDirectoryName(_filePath);
+            if (!string.IsNullOrEmpty(directory))
+                Directory.CreateDirectory(directory);
+            File.WriteAllBytes(_filePath, new SymmetricCipher(key).Encrypt(plain));
+            return true;
+        }
+        catch (Exception)
+        {
+            return false;
+        }
+    }
+
+    protected bool RetrieveDataFromXmlFile(XmlSerializer serializer, SymmetricKey key, out object obj)
+    {
+        obj = null;
+        try
+        {
+            if (!File.Exists(_filePath))
+                return false;
+            byte[] plain = new SymmetricCipher(key).Decrypt(File.ReadAllBytes(_filePath));
+            using (var stream = new MemoryStream(plain))
+                obj = serializer.Deserialize(stream);
+            return obj != null;
+        }
+        catch (Exception)
+        {
+            obj = null;
+            return false;
+        }
+    }
+
+    protected bool SaveObject(XmlSerializer serializer, SymmetricKey key, object obj) { return StoreDataInXmlFile(serializer, key, obj); }
+    protected bool Save(XmlSerializer serializer, SymmetricKey key, object obj) { return StoreDataInXmlFile(serializer, key, obj); }
+    protected bool TryLoadObject(XmlSerializer serializer, SymmetricKey key, out object obj) { return RetrieveDataFromXmlFile(serializer, key, out obj); }
+    protected bool Load(XmlSerializer serializer, SymmetricKey key, out object obj) { return RetrieveDataFromXmlFile(serializer, key, out obj); }
+}
+
+/// <summary>
+/// What a popup dialog is given: the popup settings of the project.
+/// </summary>
+internal sealed class InputData
+{
+    private readonly WeldaLio.Bo.PluginsXml.PopupsSettingsV2 _pluginsXml;
+
+    public InputData(WeldaLio.Bo.PluginsXml.PopupsSettingsV2 pluginsXml)
+    {
+        _pluginsXml = pluginsXml;
+    }
+
+    public WeldaLio.Bo.PluginsXml.PopupsSettingsV2 GetPluginsXml()
+    {
+        return _pluginsXml;
+    }
+}
