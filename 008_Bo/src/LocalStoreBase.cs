@@ -11,6 +11,24 @@ internal abstract class LocalStoreBase
 {
     private string _filePath;
 
+    // Whether the store's file is there.
+    public bool mr() { return File.Exists(_filePath); }
+
+    // Removes the store's file; true when none is left.
+    public bool mq()
+    {
+        try
+        {
+            if (File.Exists(_filePath))
+                File.Delete(_filePath);
+            return true;
+        }
+        catch (IOException)
+        {
+            return false;
+        }
+    }
+
     protected void SetXmlFilePath(string path) { _filePath = path; }
     protected void SetStorePath(string path) { _filePath = path; }
     protected void SetRelativeFolderPath(string path) { _filePath = path; }

@@ -776,7 +776,7 @@ internal sealed class BrowserHelper
 
 #region ClientInfo
 
-internal sealed class ClientInfo
+internal sealed partial class ClientInfo
 {
     private static readonly string _licenseFileName;
 
