@@ -4,6 +4,7 @@ using WeldaLio.Bo.Core;
 using WeldaLio.Bo.Core.Local;
 using WeldaLio.Bo.Core.Request;
 using WeldaLio.Bo.Core.Response;
+using WeldaLio.Bo.Core.Events;
 using WeldaLio.Bo.PluginsXml;
 using WeldaLio.Constants;
 using WeldaLio.Services.Encryption;

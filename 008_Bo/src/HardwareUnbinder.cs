@@ -3,6 +3,7 @@ using WeldaLio.Bo.Core;
 using WeldaLio.Bo.Core.Local;
 using WeldaLio.Bo.Core.Request;
 using WeldaLio.Bo.Core.Response;
+using WeldaLio.Bo.Core.Events;
 using WeldaLio.Bo.PluginsXml;
 using WeldaLio.Services.Encryption;
 using System;

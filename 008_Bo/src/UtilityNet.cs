@@ -45,6 +45,10 @@ internal sealed class MessageLog
         }
     }
 
+    public void hf(string message) => ShowMessage(message);
+
+    public void AddEntry(string message) => ShowMessage(message);
+
     public void ShowErrorMessage(string message)
     {
         PopupMessageBox popupMessageBox = new PopupMessageBox(this._companyName);
