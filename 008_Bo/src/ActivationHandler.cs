@@ -141,7 +141,7 @@ internal sealed class ActivationHandler
         // through requestKeyArray.
         SymmetricKey newKey = symmetricCipher.GetSymmetricKey();
         byte[] requestArray = MessageSerializer.SerializeRequest(RequestType.Activation, request, newKey);
-        byte[] requestKeyArray = KeyWrapper.SerializeSymmetricKey(newKey, rsaPublicKey);
+        byte[] requestKeyArray = KeyWrapper.WrapKey(newKey, rsaPublicKey);
         // The message is packed with its type and version so that TryUnwrapMessage on the other
         // side can check and split it.
         byte[] requestRaw = LicenseMessageCodec.WrapMessageWithGuid(RequestType.Activation, requestKeyArray, requestArray, this._options.Version);
@@ -181,7 +181,7 @@ internal sealed class ActivationHandler
             return null;
 
         object requestKeyObject;
-        if (!KeyWrapper.DeserializeSymmetricKey(encryptedKeyBytes, localRsaKey.RsaKey, out requestKeyObject))
+        if (!KeyWrapper.TryUnwrapKey(encryptedKeyBytes, localRsaKey.RsaKey, out requestKeyObject))
             return null;
 
         SymmetricKey requestKey = (SymmetricKey)requestKeyObject;

@@ -56,7 +56,7 @@ sealed class HardwareUnbinder
         var communication = new OnlineClient(Config.PlatformType);
 
         object result;
-        var success = communication.SecureRequest(RequestType.UnbindManyHardware,
+        var success = communication.SendPostRequesAndGetResponseObject(RequestType.UnbindManyHardware,
             request, aesEncryptionKey, serverKey, Config.Version, out result);
 
         // A failed transport returns null, the same as an empty order code, so callers cannot tell

@@ -84,7 +84,7 @@ internal static class KeyValidator
         byte[] bytes = System.Text.Encoding.UTF8.GetBytes(upperBody);
 
         // Compute hash code
-        string computedHash = HashUtil.ComputeHash(bytes).ToString(StringDecoder.ResolveString(152228296)).ToUpper();
+        string computedHash = HashUtil.CalculateChecksum(bytes).ToString(StringDecoder.ResolveString(152228296)).ToUpper();
 
         // Comparison is case sensitive
         return string.Compare(computedHash, expectedHash, System.StringComparison.InvariantCulture) == 0;

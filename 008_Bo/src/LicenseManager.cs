@@ -239,13 +239,13 @@ sealed class LicenseManager
 			return;
 		}
 		SymmetricKey key = PluginsXmlMapper.ConvertSymmetricKey(projectOptions.AesEncryptionKey);
-		ServerSyncStore serverSyncStore = new ServerSyncStore(projectOptions.PlatformType, projectOptions.Version);
-		// When mr() returns false, the server store gets hm with the key and the mapped remote
-		// services.
+		ApplicationNetTypePersistent serverSyncStore = new ApplicationNetTypePersistent(projectOptions.PlatformType, projectOptions.Version);
+		// When mr() returns false, the connection store saves the links built from the mapped remote
+		// services, encrypted with the key.
 		flag = serverSyncStore.mr();
 		if (!flag)
 		{
-			serverSyncStore.hm(key, PluginsXmlMapper.ConvertRemoteServices(projectOptions.RemoteServices));
+			serverSyncStore.SaveRemoteConnections(key, PluginsXmlMapper.ConvertRemoteServices(projectOptions.RemoteServices));
 		}
 		PlatformBindings platformBindings = new PlatformBindingsFactory().GetPlatformBindings(projectOptions.PlatformType);
 		// A stored activation is read only when the trial period is enabled. Each successful load
@@ -314,20 +314,20 @@ sealed class LicenseManager
 
 	/// <summary>
 	/// Returns true only when a command-line action was handled, and RunProtectionCheck then exits
-	/// the process. Nothing happens unless jk() succeeds. After that the checks run in a fixed
+	/// the process. Nothing happens unless IsApps() finds a switch. After that the checks run in a fixed
 	/// order: activate, register, renew, print the watermark. Only the first match is acted on.
 	/// Results go to the console, with failures printed as the response code's enum name.
 	/// </summary>
 	private bool ProcessCommandLine()
 	{
-		ClientStateChecker checker = new ClientStateChecker();
-		bool flag = checker.jk();
+		AlmelixArgs checker = new AlmelixArgs();
+		bool flag = checker.IsApps();
 		if (!flag)
 		{
 			return false;
 		}
 		NativeLoader.so(-1);
-		flag = checker.jl();
+		flag = checker.IsSilentActivate();
 		if (flag)
 		{
 			ClientActivationResponseCode clientActivationResponseCode = Activate();
@@ -341,7 +341,7 @@ sealed class LicenseManager
 			}
 			return true;
 		}
-		flag = checker.jm(out var licenseCode);
+		flag = checker.IsSilentRegister(out var licenseCode);
 		if (flag)
 		{
 			ClientRegistrationResponseCode clientRegistrationResponseCode = Register(licenseCode);
@@ -355,7 +355,7 @@ sealed class LicenseManager
 			}
 			return true;
 		}
-		flag = checker.jn(out var renewalCode, out licenseCode);
+		flag = checker.IsSilentRenew(out var renewalCode, out licenseCode);
 		if (flag)
 		{
 			ClientRenewalResponseCode clientRenewalResponseCode = Renew(renewalCode, licenseCode);
@@ -369,7 +369,7 @@ sealed class LicenseManager
 			}
 			return true;
 		}
-		flag = checker.jo();
+		flag = checker.IsAlmelixVersion();
 		if (flag)
 		{
 			Console.WriteLine(projectOptions.Watermark);
@@ -1780,14 +1780,14 @@ sealed class LicenseManager
 	}
 
 	/// <summary>
-	/// The popup window receives this manager so it can call back into it. Its ge and gg methods
-	/// are then called in that order.
+	/// The popup window receives this manager so it can call back into it. It is run, and then
+	/// waited for.
 	/// </summary>
 	private void ShowPopup(PopupType popupType)
 	{
-		PopupWindow popup = new PopupWindow(projectOptions.PlatformType, popupType, projectOptions.Version, this);
-		popup.ge();
-		popup.gg();
+		AppNetTypeDialog popup = new AppNetTypeDialog(projectOptions.PlatformType, popupType, projectOptions.Version, new InputData(this));
+		popup.Run();
+		popup.WaitForCompletion();
 	}
 
 	/// <summary>

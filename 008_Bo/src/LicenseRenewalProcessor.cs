@@ -71,7 +71,7 @@ internal sealed class LicenseRenewalProcessor
         var sender = new OnlineClient(_options.PlatformType);
         object tag;
 
-        var execRes = sender.Execute(RequestType.Renewal, request, symKey, rsa, _options.Version, out tag);
+        var execRes = sender.SendPostRequesAndGetResponseObject(RequestType.Renewal, request, symKey, rsa, _options.Version, out tag);
 
         if(!execRes)
           return null;
@@ -202,7 +202,7 @@ internal sealed class LicenseRenewalProcessor
     /// LicenseCode is left empty, and FirstRegistrationDate is set to the creation date because the
     /// code holds no registration date. WorkIfValidationBlocked is always true here.
     /// </summary>
-    private static LicenseInfo ConvertFrom(LicenseData license)
+    internal static LicenseInfo ConvertFrom(LicenseData license)
     {
         var licenseInfo = new LicenseInfo
         {
@@ -323,7 +323,7 @@ internal sealed class LicenseRenewalProcessor
         // RSA public key.
         var sessionKey = cipher.GetSymmetricKey();
         var encRequest = MessageSerializer.SerializeRequest(RequestType.Renewal, request, sessionKey); 
-        var encSymKey = KeyWrapper.Encrypt(sessionKey, rsa);
+        var encSymKey = KeyWrapper.WrapKey(sessionKey, rsa);
         var result = LicenseMessageCodec.WrapMessageWithGuid(RequestType.Renewal, encSymKey, encRequest, _options.Version);
 
         return result;
@@ -362,7 +362,7 @@ internal sealed class LicenseRenewalProcessor
             return null;
 
         object tag;
-        var unwrapSecret = KeyWrapper.Decrypt(encSymKey, localRsaKey.RsaKey, out tag);
+        var unwrapSecret = KeyWrapper.TryUnwrapKey(encSymKey, localRsaKey.RsaKey, out tag);
         if (!unwrapSecret)
             return null;
 

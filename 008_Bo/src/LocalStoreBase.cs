@@ -81,19 +81,24 @@ internal abstract class LocalStoreBase
 }
 
 /// <summary>
-/// What a popup dialog is given: the popup settings of the project.
+/// What a popup dialog is given: the license manager that opened it, and its popup settings.
 /// </summary>
 internal sealed class InputData
 {
-    private readonly WeldaLio.Bo.PluginsXml.PopupsSettingsV2 _pluginsXml;
+    private readonly LicenseManager _manager;
 
-    public InputData(WeldaLio.Bo.PluginsXml.PopupsSettingsV2 pluginsXml)
+    public InputData(LicenseManager manager)
     {
-        _pluginsXml = pluginsXml;
+        _manager = manager;
+    }
+
+    public LicenseManager GetManager()
+    {
+        return _manager;
     }
 
     public WeldaLio.Bo.PluginsXml.PopupsSettingsV2 GetPluginsXml()
     {
-        return _pluginsXml;
+        return _manager.GetPopupsSettings();
     }
 }

@@ -80,19 +80,6 @@ internal sealed class LocalKeySession : LocalStoreBase
     public bool UnregisterNotCommit() { return mq(); }
 }
 
-/// <summary>The licence servers last taken from the settings.</summary>
-internal sealed class ServerSyncStore : LocalStoreBase
-{
-    private static readonly XmlSerializer Serializer = new XmlSerializer(typeof(RemoteServices));
-
-    public ServerSyncStore(PlatformType platformType, Guid version)
-    {
-        SetXmlFilePath(Path.Combine(PathHelper.GetPlatformDirectory(platformType, version), ClientInfo.GetHome()));
-    }
-
-    public bool hm(SymmetricKey key, RemoteServices services) { return StoreDataInXmlFile(Serializer, key, services); }
-}
-
 /// <summary>The last licence validation result.</summary>
 internal sealed class LicenseValidationStore : LocalStoreBase
 {

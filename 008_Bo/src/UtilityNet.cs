@@ -899,6 +899,21 @@ internal static class HashUtil
 {
     private static readonly byte[] SBox = GenerateSBox();
 
+    /// <summary>
+    /// The MD5 hash of the bytes as one positive number, for a hex text of it.
+    /// </summary>
+    public static System.Numerics.BigInteger GetStringMd5(byte[] bytes)
+    {
+        using (var md5 = System.Security.Cryptography.MD5.Create())
+        {
+            byte[] hash = md5.ComputeHash(bytes);
+            Array.Reverse(hash);
+            byte[] positive = new byte[hash.Length + 1];
+            Buffer.BlockCopy(hash, 0, positive, 0, hash.Length);
+            return new System.Numerics.BigInteger(positive);
+        }
+    }
+
     public static byte CalculateChecksum(byte[] bytes)
     {
         byte result = 0;

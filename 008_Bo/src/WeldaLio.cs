@@ -132,7 +132,7 @@ internal sealed class ProductUpdatesService
         var requestExecutor = new OnlineClient( this._Options.PlatformType );
         object responseObj;
         // Null tells the caller the online request failed; the cache is left as it was.
-        if ( !requestExecutor.Send( RequestType.CheckUpdates, request, encryptionKey, key, this._Options.Version, out responseObj ) )
+        if ( !requestExecutor.SendPostRequesAndGetResponseObject( RequestType.CheckUpdates, request, encryptionKey, key, this._Options.Version, out responseObj ) )
             return null;
 
         var response = (CheckUpdatesResponse) responseObj;
@@ -427,7 +427,7 @@ internal sealed class LicenseValidationService
         var requestExecutor = new OnlineClient( this._Options.PlatformType );
         object responseObj;
 
-        if ( !requestExecutor.Send( RequestType.LicenseValidation, request, encryptionKey, key, this._Options.Version, out responseObj ) )
+        if ( !requestExecutor.SendPostRequesAndGetResponseObject( RequestType.LicenseValidation, request, encryptionKey, key, this._Options.Version, out responseObj ) )
             return null;
 
         var response = (LicenseValidationResponse) responseObj;

@@ -3,9 +3,9 @@ namespace WeldaLio.Bo.PluginsXml
     // What closing a popup does to the program.
     public enum PopupCloseBehavior { CloseWindow, CloseSoftware }
 
-    public enum ShowActivationPopupType { ShowOnLaunch }
+    public enum ShowActivationPopupType { DoNotShow, ShowOnLaunch }
 
-    public enum ShowRegistrationPopupType { ShowOnEachLaunchX, ShowOnEachDayX }
+    public enum ShowRegistrationPopupType { DoNotShow, ShowOnEachLaunchX, ShowOnEachDayX }
 
     public enum PopupSupportType { Email, Url }
 
