@@ -74,6 +74,15 @@ internal abstract class LocalStoreBase
         }
     }
 
+    // The stored object as T; null when none could be read.
+    protected bool TryLoad<T>(XmlSerializer serializer, SymmetricKey key, out T value) where T : class
+    {
+        object data;
+        bool result = RetrieveDataFromXmlFile(serializer, key, out data);
+        value = data as T;
+        return result;
+    }
+
     protected bool SaveObject(XmlSerializer serializer, SymmetricKey key, object obj) { return StoreDataInXmlFile(serializer, key, obj); }
     protected bool Save(XmlSerializer serializer, SymmetricKey key, object obj) { return StoreDataInXmlFile(serializer, key, obj); }
     protected bool TryLoadObject(XmlSerializer serializer, SymmetricKey key, out object obj) { return RetrieveDataFromXmlFile(serializer, key, out obj); }

@@ -25,15 +25,12 @@ internal sealed class LicenseCache : LocalStoreBase
 
     public bool lu(SymmetricKey key, PlatformBindings platformBindings, out LocalRegistration registration)
     {
+        if (!TryLoad(Serializer, key, out registration))
+            return false;
+        if (platformBindings == null || platformBindings.Equals(registration.CurrentBindings))
+            return true;
         registration = null;
-        object data;
-        if (!RetrieveDataFromXmlFile(Serializer, key, out data))
-            return false;
-        var stored = (LocalRegistration)data;
-        if (platformBindings != null && !platformBindings.Equals(stored.CurrentBindings))
-            return false;
-        registration = stored;
-        return true;
+        return false;
     }
 
     public bool SetRegistration(SymmetricKey key, LocalRegistration registration) { return lt(key, registration); }
@@ -43,17 +40,15 @@ internal sealed class LicenseCache : LocalStoreBase
 }
 
 /// <summary>
-/// The client's RSA key pair of a pending request (activation or renewal) made at the given time;
+/// The client's RSA key pair of a pending request (activation, registration or renewal);
 /// the response is opened with it, after which it is removed.
 /// </summary>
 internal sealed class LocalKeySession : LocalStoreBase
 {
     private static readonly XmlSerializer Serializer = new XmlSerializer(typeof(LocalRsaKey));
-    private readonly DateTime _time;
 
     public LocalKeySession(PlatformType platformType, Guid version, DateTime time)
     {
-        _time = time;
         SetXmlFilePath(Path.Combine(PathHelper.GetPlatformDirectory(platformType, version), ClientInfo.GetKeySessionFileName()));
     }
 
@@ -64,15 +59,12 @@ internal sealed class LocalKeySession : LocalStoreBase
 
     public bool GetClientPrivateKeyLocation(SymmetricKey key, PlatformBindings platformBindings, out LocalRsaKey rsaKey)
     {
+        if (!TryLoad(Serializer, key, out rsaKey))
+            return false;
+        if (platformBindings == null || platformBindings.Equals(rsaKey.CurrentBindings))
+            return true;
         rsaKey = null;
-        object data;
-        if (!RetrieveDataFromXmlFile(Serializer, key, out data))
-            return false;
-        var stored = (LocalRsaKey)data;
-        if (platformBindings != null && !platformBindings.Equals(stored.CurrentBindings))
-            return false;
-        rsaKey = stored;
-        return true;
+        return false;
     }
 
     public bool GetRsaKey(SymmetricKey key, PlatformBindings platformBindings, out LocalRsaKey rsaKey) { return GetClientPrivateKeyLocation(key, platformBindings, out rsaKey); }
@@ -92,13 +84,7 @@ internal sealed class LicenseValidationStore : LocalStoreBase
 
     public bool lc(SymmetricKey key, LocalLicenseValidation validation) { return StoreDataInXmlFile(Serializer, key, validation); }
 
-    public bool ld(SymmetricKey key, out LocalLicenseValidation validation)
-    {
-        object data;
-        bool result = RetrieveDataFromXmlFile(Serializer, key, out data);
-        validation = data as LocalLicenseValidation;
-        return result;
-    }
+    public bool ld(SymmetricKey key, out LocalLicenseValidation validation) { return TryLoad(Serializer, key, out validation); }
 }
 
 /// <summary>The cached answer of the last update check.</summary>
@@ -113,13 +99,7 @@ internal sealed class ProductUpdateCache : LocalStoreBase
 
     public bool SetProductUpdate(SymmetricKey key, LocalProductUpdates updates) { return StoreDataInXmlFile(Serializer, key, updates); }
 
-    public bool GetProductUpdate(SymmetricKey key, out LocalProductUpdates updates)
-    {
-        object data;
-        bool result = RetrieveDataFromXmlFile(Serializer, key, out data);
-        updates = data as LocalProductUpdates;
-        return result;
-    }
+    public bool GetProductUpdate(SymmetricKey key, out LocalProductUpdates updates) { return TryLoad(Serializer, key, out updates); }
 }
 
 internal sealed partial class ClientInfo
