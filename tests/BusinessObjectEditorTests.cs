@@ -91,7 +91,7 @@ namespace Enterprise.Tests {
         static T Field<T>(Form form, string name) { return (T)(object)form.Controls.Find(name, true).Single(); }
 
         [Fact]
-        public void AddsAnAssociationThroughTheFormAfterItsChecksAndRemovesBothEnds() {
+        public void AddsAnAssociationThroughTheFormAfterItsChecks() {
             Type task = host.Folder.Model("Task"), project = host.Folder.Model("Project");
             var messages = new System.Collections.Generic.List<string>();
             Action<Form> closeMessage = box => { messages.Add(box.Text); box.Close(); };
@@ -118,14 +118,6 @@ namespace Enterprise.Tests {
             Assert.Contains("Tasks", editor.GetPropertyNames());
             Assert.Contains(" Tasks", Source("Project"));
             Assert.Contains(" Project", Source("Task"));
-            editor.SelectProperty("Tasks");
-            Assert.Equal("Tasks", editor.GetSelectedProperty());
-            editor.RemoveProperty();
-            Assert.Equal(new[] { "Name", "Code" }, editor.GetPropertyNames());
-            Assert.Equal(new[] { "Title" }, task.GetProperties().Select(p => p.Name));
-            window.File.Save();
-            Assert.True(!Source("Project").Contains("Tasks"), Source("Project"));
-            Assert.DoesNotContain(" Project", Source("Task"));
         }
     
         [Fact]

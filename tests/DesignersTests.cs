@@ -1,5 +1,4 @@
 using System;
-using CustomImages;
 using DesignHost;
 using DevExpress.ExpressApp.AuditTrail;
 using DevExpress.ExpressApp.Security;
@@ -59,11 +58,6 @@ namespace Enterprise.Tests {
         [Fact]
         public void ActiveDirectoryCreatesUsersAutomatically() {
             Assert.True(Design<AuthenticationActiveDirectory>().CreateUserAutomatically);
-        }
-
-        [Fact]
-        public void CustomImagesNamesItsAssembly() {
-            Assert.Equal("CustomImages", CustomImagesAssemblyInfo.AssemblyName);
         }
     }
 }

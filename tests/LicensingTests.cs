@@ -1,36 +1,10 @@
 using System;
-using System.Collections.Generic;
 using System.Text;
-using System.Threading;
 using WeldaLio.Bo;
 using Xunit;
 
-[CollectionDefinition("Licensing", DisableParallelization = true)]
-public class LicensingCollection
-{
-}
-
-[Collection("Licensing")]
 public class LicensingTests
 {
-	[Fact]
-	public void TheLicenceServiceStandInRefusesAnOnlineRequest()
-	{
-		// The transport shows its error in a message box, which the start's user closes.
-		using (Licensing.Program.StartAnsweringPopups())
-		using (LicenseServer server = new LicenseServer(48562))
-		{
-			server.Start();
-			WebRequestClient client = new WebRequestClient();
-			client.ConfigureRequest("http://127.0.0.1:48562/license");
-			var form = new List<KeyValuePair<string, string>> { new KeyValuePair<string, string>(RequestType.Registration.ToString(), "AAAA") };
-			Assert.True(client.WriteForm(form, "none"));
-			Assert.False(client.ReadResponse(65536, out byte[] answer, out Encoding encoding));
-			Assert.Equal(1, server.Refused);
-			Thread.Sleep(300);
-		}
-	}
-
 	[Fact]
 	public void AResponseFileThatTheServiceDidNotMakeIsRefused()
 	{

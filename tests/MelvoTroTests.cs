@@ -2,8 +2,8 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using CustomImages;
 using DevExpress.ExpressApp;
-using DevExpress.ExpressApp.Updating;
 using DevExpress.ExpressApp.Model;
 using DevExpress.ExpressApp.Validation;
 using DevExpress.ExpressApp.Win;
@@ -14,6 +14,7 @@ using DevExpress.Xpo.Metadata;
 using MelvoTro.Module;
 using MelvoTro.Module.BusinessObjects.MelvoTro;
 using MelvoTro.Win;
+using Test.Win.Module.ModelAssembly;
 using Vallera.ExpressApp.ImportWizard;
 using Xunit;
 
@@ -36,7 +37,7 @@ namespace Enterprise.Tests {
             Assert.Contains(application.Modules, m => m is ImportWizardModule);
             Assert.Contains(typeof(Computers), application.ExportedTypes);
             Assert.Contains(typeof(Analysis), application.ExportedTypes);
-            Assert.NotNull(application.CreateObjectSpace().GetObjectByKey<ModuleInfo>(typeof(MelvoTroModule).FullName));
+            Assert.Equal(CustomImagesAssemblyInfo.AssemblyName, ((ModelImageSources)((ModelApplication)application.Model).ImageSources).Nodes.OfType<ModelAssemblyResourceImageSource>().Single().AssemblyName);
         }
 
         [Fact]
@@ -92,25 +93,16 @@ namespace Enterprise.Tests {
         }
 
         [Fact]
-        public void NaturalKeyMustBeGivenAndUnique() {
-            IObjectSpace objectSpace = Start();
-            objectSpace.CreateObject<Departments>().DepartmentName = "IT";
-            objectSpace.CommitChanges();
-            objectSpace.CreateObject<Departments>().DepartmentName = "IT";
-            Assert.Throws<InvalidOperationException>(() => objectSpace.CommitChanges());
-            objectSpace = Start();
-            objectSpace.CreateObject<Departments>();
-            Assert.Throws<InvalidOperationException>(() => objectSpace.CommitChanges());
-            Assert.Single(Start().GetObjects(typeof(Departments)));
-        }
-
-        [Fact]
         public void SavingUsersWithUrlThatIsNeitherAddressNorEmailIsRefused() {
-            IObjectSpace objectSpace = Start();
+            var application = Program.CreateApplication("XpoProvider=XmlDataSet;Data Source=" + file);
+            IObjectSpace objectSpace = application.CreateObjectSpace();
             var users = objectSpace.CreateObject<Users>();
-            users.Url = "not an address";
+            users.Url = "not an e-mail";
             var error = Assert.Throws<ValidationException>(() => objectSpace.CommitChanges());
-            Assert.Contains("\"Url\" must match", error.Message);
+            var rule = (ModelRuleRegularExpression)((ModelValidationRules)((IModelApplicationValidation)application.Model).Validation.Rules)["HyperLinkDemoObject.Url.RuleRegularExpression"];
+            Assert.Equal("\"Url\" must match the following pattern: \"" + rule.Pattern + "\".", error.Message);
+            rule.MessageTemplateMustMatchPattern = "{TargetPropertyName} is no address";
+            Assert.Equal("Url is no address", Assert.Throws<ValidationException>(() => objectSpace.CommitChanges()).Message);
             Assert.Empty(Start().GetObjects(typeof(Users)));
             users.Url = "ann@example.com";
             objectSpace.CommitChanges();

@@ -1,5 +1,5 @@
 // Visual Studio's part for the business object editor (003): makes the application model of the folder's
-// business classes (009's node classes, a detail and a list view per class), serves the editor manager and
+// business classes (009's node classes, with the detail and list view it makes per class), serves the editor manager and
 // the UI service, and shows a class's editor in a window with a property grid for the editor's selection.
 // Going to source shows the class's file at the declaration; going to the model editor shows the node.
 using System;
@@ -24,17 +24,7 @@ namespace DesignHost {
             ObjectModel[] classes = folder.Models.Where(m => folder.Manager.IsEntityType(m) && m.IsClass).ToArray();
             Model = ModelApplicationCreator.CreateApplicationModel(typeof(Test.Win.Module.ModelAssembly.ModelApplication).Assembly, classes);
             foreach (ObjectModel objectModel in classes) {
-                IModelClass modelClass = Model.BOModel[objectModel.FullName];
-                modelClass.SetValue("TypeInfo", XafTypesInfo.Instance.FindTypeInfo(objectModel));
-                IModelDetailView detailView = Model.Views.AddNode<IModelDetailView>(ModelNodeIdHelper.GetDetailViewId(objectModel));
-                detailView.ModelClass = modelClass;
-                ModelEditorHelper.GenerateContent((ModelNode)detailView);
-                IModelListView listView = Model.Views.AddNode<IModelListView>(ModelNodeIdHelper.GetListViewId(objectModel));
-                listView.ModelClass = modelClass;
-                listView.DetailView = detailView;
-                ModelEditorHelper.GenerateContent((ModelNode)listView);
-                modelClass.DefaultDetailView = detailView;
-                modelClass.DefaultListView = listView;
+                Model.BOModel[objectModel.FullName].SetValue("TypeInfo", XafTypesInfo.Instance.FindTypeInfo(objectModel));
             }
             ((ModelNode)Model).AcceptChanges();
             folder.Solution.Services.AddService(typeof(IEditorManager), this);

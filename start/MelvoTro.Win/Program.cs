@@ -1,8 +1,10 @@
 // The application's start: the Windows Forms application with MelvoTroModule (its required modules come in
 // through RequiredModuleTypes) and the application model's node classes (009) over the database named in App.config,
-// set up, updated, and its main window shown.
+// set up (the model's image sources taking the custom images assembly, 007), updated, and its main window shown.
 using System;
 using System.Configuration;
+using CustomImages;
+using DevExpress.ExpressApp.Model;
 using DevExpress.ExpressApp.Win;
 using MelvoTro.Module;
 using Test.Win.Module.ModelAssembly;
@@ -14,6 +16,8 @@ namespace MelvoTro.Win {
                 ModelAssembly = typeof(ModelApplication).Assembly };
             application.Modules.Add(new MelvoTroModule());
             application.Setup();
+            var images = (ModelAssemblyResourceImageSource)((ModelApplication)application.Model).ImageSources.AddNode<IModelAssemblyResourceImageSource>(CustomImagesAssemblyInfo.AssemblyName);
+            images.AssemblyName = CustomImagesAssemblyInfo.AssemblyName;
             application.UpdateDatabase();
             return application;
         }

@@ -4,6 +4,7 @@ using DevExpress.Persistent.Validation;
 
 namespace DevExpress.ExpressApp.Validation {
     public interface IModelValidation : IModelNode {
+        IModelValidationRules Rules { get; }
         IModelValidationdDefaultErrorMessageTemplates ErrorMessageTemplates { get; }
     }
 }

@@ -4,7 +4,9 @@ using System;
 using System.Linq;
 using System.Reflection;
 using System.Text.RegularExpressions;
+using DevExpress.ExpressApp.Model.Core;
 using DevExpress.ExpressApp.Utils;
+using DevExpress.ExpressApp.Validation;
 
 namespace DevExpress.Persistent.Validation {
     [Flags]
@@ -32,13 +34,17 @@ namespace DevExpress.Persistent.Validation {
     }
 
     public static class Validator {
-        // Throws a ValidationException with the messages of the target's rules for the context that fail.
+        // Throws a ValidationException with the messages of the target's rules for the context that fail, each
+        // formatted from its rule node's template in the application's model.
         public static void Validate(object target, DefaultContexts context) {
             Type type = target.GetType();
             string[] messages = (from property in type.GetProperties()
                                  from rule in property.GetCustomAttributes<RuleRegularExpressionAttribute>()
                                  where (rule.TargetContexts & context) != 0 && !rule.IsValid(property.GetValue(target))
-                                 select $"\"{CaptionHelper.GetMemberCaption(type, property.Name)}\" must match the regular expression \"{rule.Pattern}\".").ToArray();
+                                 select ((ModelNode)((IModelApplicationValidation)CaptionHelper.ApplicationModel).Validation.Rules)[rule.Id]
+                                     .GetValue<string>("MessageTemplateMustMatchPattern")
+                                     .Replace("{TargetPropertyName}", CaptionHelper.GetMemberCaption(type, property.Name))
+                                     .Replace("{Pattern}", rule.Pattern)).ToArray();
             if(messages.Length > 0) throw new ValidationException(string.Join(Environment.NewLine, messages));
         }
     }

@@ -3,7 +3,7 @@
 // NotNewNodeVisibleCalculator; DevExpress.Persistent.Base.CriteriaOptionsAttribute) and namespaces the
 // code imports without using a type from them. The content a view gets is plain: a detail view an editor
 // per member of its class (the public properties its type has now), in one vertical group; a list view a
-// column per member.
+// column per member; each bound to the class's member node where the model has one.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -39,6 +39,7 @@ namespace DevExpress.ExpressApp.Model {
                 foreach(string member in GetMembers(view.ModelClass)) {
                     IModelPropertyEditor editor = detailView.Items.AddNode<IModelPropertyEditor>(member);
                     editor.PropertyName = member;
+                    editor.SetValue("ModelMember", view.ModelClass.OwnMembers[member]);
                     group.AddNode<IModelLayoutViewItem>(member).ViewItem = editor;
                 }
             }
@@ -48,7 +49,9 @@ namespace DevExpress.ExpressApp.Model {
                     column.Remove();
                 }
                 foreach(string member in GetMembers(view.ModelClass)) {
-                    columns.AddNode<IModelColumn>(member).SetValue("PropertyName", member);
+                    IModelColumn column = columns.AddNode<IModelColumn>(member);
+                    column.SetValue("PropertyName", member);
+                    column.SetValue("ModelMember", view.ModelClass.OwnMembers[member]);
                 }
             }
         }
