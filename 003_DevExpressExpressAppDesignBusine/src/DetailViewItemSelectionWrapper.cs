@@ -9,7 +9,7 @@ namespace DevExpress.ExpressApp.Design.BusinessObjectEditorUI {
     /// The selection published for a layout item of a property inherited from another class: the
     /// property's name and type can be seen, only the editor's caption can be changed.
     /// </summary>
-    public class ReadOnlyDetailViewItemSelectionWrapper : IMemberSelection, IModelNodeContainer, INotifyPropertyChanged {
+    public class ReadOnlyDetailViewItemSelectionWrapper : IMemberSelection, IModelNodeContainer, INotifyPropertyChanged, INotifyModelChanged {
         private PropertyInfo property;
         private IModelPropertyEditor propertyEditor;
         public ReadOnlyDetailViewItemSelectionWrapper(PropertyInfo property, IModelPropertyEditor propertyEditor) {
@@ -34,11 +34,17 @@ namespace DevExpress.ExpressApp.Design.BusinessObjectEditorUI {
             get { return propertyEditor.Caption; }
             set {
                 propertyEditor.Caption = value;
+                OnModelChanged();
                 OnPropertyChanged("Caption");
             }
         }
         IModelNode IModelNodeContainer.ModelNode {
             get { return propertyEditor; }
+        }
+        protected void OnModelChanged() {
+            if(ModelChanged != null) {
+                ModelChanged(this, new ModelChangedEventArgs(ModelChangeType.BoViewAffecting));
+            }
         }
         protected void OnPropertyChanged(string propertyName) {
             if(PropertyChanged != null) {
@@ -49,6 +55,7 @@ namespace DevExpress.ExpressApp.Design.BusinessObjectEditorUI {
             return property.Name;
         }
         public event PropertyChangedEventHandler PropertyChanged;
+        public event EventHandler<ModelChangedEventArgs> ModelChanged;
     }
 
     /// <summary>
@@ -65,6 +72,7 @@ namespace DevExpress.ExpressApp.Design.BusinessObjectEditorUI {
                 ((PropertyModel)Property).SetName(value);
                 if(PropertyEditor.PropertyName != Property.Name) {
                     PropertyEditor.PropertyName = Property.Name;
+                    OnModelChanged();
                     OnPropertyChanged("PropertyName");
                 }
             }

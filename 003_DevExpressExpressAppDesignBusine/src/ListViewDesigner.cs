@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.ExpressApp.Design.DynamicTypesManager;
 using DevExpress.ExpressApp.Model;
 using DevExpress.ExpressApp.Model.Core;
 
@@ -91,7 +92,7 @@ namespace DevExpress.ExpressApp.Design.BusinessObjectEditorUI {
         /// <summary>
         /// The selection published for a column: its node, for the property grid and the model editor.
         /// </summary>
-        private class ModelNodeSelection : IModelNodeContainer {
+        private class ModelNodeSelection : IModelNodeContainer, INotifyModelChanged {
             private ModelNode column;
             public ModelNodeSelection(ModelNode column) {
                 this.column = column;
@@ -102,6 +103,7 @@ namespace DevExpress.ExpressApp.Design.BusinessObjectEditorUI {
             IModelNode IModelNodeContainer.ModelNode {
                 get { return column; }
             }
+            public event EventHandler<ModelChangedEventArgs> ModelChanged;
         }
     }
 }
