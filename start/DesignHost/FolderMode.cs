@@ -69,6 +69,7 @@ namespace DesignHost {
                 case "add-association":
                     model = editable(arg(1));
                     var kinds = new Dictionary<string, AssociationType> { { "one-to-one", AssociationType.OneToOne }, { "one-to-many", AssociationType.OneToMany }, { "many-to-many", AssociationType.ManyToMany } };
+                    if (!kinds.ContainsKey(arg(5))) throw new ArgumentException("No association kind " + arg(5) + "; offered: " + string.Join(", ", kinds.Keys));
                     model.CreateAssociation(arg(2), Model(arg(3)), arg(4), kinds[arg(5)]);
                     return Show(model) + Show(Model(arg(3)));
                 case "rename-property":
@@ -85,7 +86,7 @@ namespace DesignHost {
                     break;
                 case "move-property":
                     model = editable(arg(1));
-                    model.ReorderProperty(arg(2), arg(3), arg(4) == "before");
+                    model.ReorderProperty(Property(model, arg(2)).Name, Property(model, arg(3)).Name, arg(4) == "before");
                     break;
                 case "rename-class":
                     model = editable(arg(1));
@@ -116,10 +117,17 @@ namespace DesignHost {
         string UpdateAttribute(ObjectModel model, PropertyModel property, string name, bool set, string value) {
             AttributeDescriptor descriptor = model.CodeProvider.GetAttributeDescriptors().FirstOrDefault(d => d.Name == name);
             if (descriptor == null) throw new ArgumentException("No attribute " + name + "; offered: " + string.Join(", ", model.CodeProvider.GetAttributeDescriptors().Select(d => d.Name)));
-            object parameter = !descriptor.HasParameter ? (object)set
-                : !set ? descriptor.DefaultParameterValue
-                : descriptor.ParameterType.IsEnum ? Enum.Parse(descriptor.ParameterType, value)
-                : Convert.ChangeType(value, descriptor.ParameterType);
+            if (set && descriptor.HasParameter && value == null) throw new ArgumentException(name + " needs a value of type " + descriptor.ParameterType.Name);
+            object parameter;
+            try {
+                parameter = !descriptor.HasParameter ? (object)set
+                    : !set ? descriptor.DefaultParameterValue
+                    : descriptor.ParameterType.IsEnum ? Enum.Parse(descriptor.ParameterType, value)
+                    : Convert.ChangeType(value, descriptor.ParameterType);
+            }
+            catch (Exception e) when (e is FormatException || e is OverflowException) {
+                throw new ArgumentException(value + " is not a value of type " + descriptor.ParameterType.Name);
+            }
             MemberInfo member = (MemberInfo)property ?? model;
             if (descriptor.Validator != null && !descriptor.Validator.IsVisible(member)) return name + " is not offered for " + member.Name;
             if (set && descriptor.Validator != null) {

@@ -7,5 +7,6 @@ namespace Sample.Module {
         protected bool IsLoading { get; set; }
         protected void OnChanged(string propertyName) { }
         protected bool SetPropertyValue<T>(string propertyName, ref T field, T value) { field = value; return true; }
+        protected XPCollection<T> GetCollection<T>(string propertyName) { return null; }
     }
 }

@@ -92,6 +92,8 @@ namespace DevExpress.CodeParser.CSharp {
                 type.TypeParameters = typeSyntax.TypeParameterList != null ? typeSyntax.TypeParameterList.ToString() : null;
                 type.Constraints = typeSyntax.ConstraintClauses.Count > 0 ? string.Join(" ", typeSyntax.ConstraintClauses) : null;
                 AddMembers(type, typeSyntax.Members);
+                // An interface's members are public.
+                if (type is Interface) foreach (Member member in type.Nodes.OfType<Member>().Where(m => m.Visibility == MemberVisibility.Default)) member.Visibility = MemberVisibility.Public;
             }
             else {
                 foreach (EnumMemberDeclarationSyntax enumMember in ((EnumDeclarationSyntax)syntax).Members) {

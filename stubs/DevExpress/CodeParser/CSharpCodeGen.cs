@@ -180,7 +180,7 @@ namespace DevExpress.CodeParser.CSharp {
         static string Modifiers(Member member) {
             string visibility;
             switch (member.Visibility) {
-                case MemberVisibility.Public: visibility = "public "; break;
+                case MemberVisibility.Public: visibility = member.Parent is Interface ? "" : "public "; break;
                 case MemberVisibility.Private: visibility = "private "; break;
                 case MemberVisibility.Protected: visibility = "protected "; break;
                 case MemberVisibility.Internal: visibility = "internal "; break;
