@@ -84,7 +84,6 @@ namespace VisualStudio.Stubs {
         public string Name { get { return Path.GetFileName(solution.Folder); } }
         public string FullName { get { return Path.Combine(solution.Folder, Name + ".csproj"); } }
         public string UniqueName { get { return FullName; } }
-        public DTE DTE { get { return solution.Dte; } }
         public object Object { get { return VsObject.Create<VSLangProj80.VSProject2>(new VSProjectTarget(this)); } }
         public ProjectItems ProjectItems { get { return VsObject.Create<ProjectItems>(new Items(items)); } }
         public Properties Properties { get { return VsObject.Create<Properties>(new PropertiesTarget(new Dictionary<string, object> { { "AssemblyName", Name }, { "RootNamespace", Name } })); } }
@@ -106,9 +105,7 @@ namespace VisualStudio.Stubs {
         readonly FolderProject project;
         readonly string path;
         public ProjectItemTarget(FolderProject project, string path) { this.project = project; this.path = path; }
-        public string Name { get { return Path.GetFileName(path); } }
         public string get_FileNames(short index) { return path; }
-        public short FileCount { get { return 1; } }
         public Project ContainingProject { get { return project.Self; } }
         public ProjectItems ProjectItems { get { return VsObject.Create<ProjectItems>(new Items(new ProjectItem[0])); } }
     }
@@ -116,22 +113,19 @@ namespace VisualStudio.Stubs {
     public class Items {
         readonly IList list;
         public Items(IList list) { this.list = list; }
-        public int Count { get { return list.Count; } }
         public IEnumerator GetEnumerator() { return list.Cast<object>().ToList().GetEnumerator(); }
     }
 
     public class PropertiesTarget {
         readonly Dictionary<string, object> values;
         public PropertiesTarget(Dictionary<string, object> values) { this.values = values; }
-        public int Count { get { return values.Count; } }
         public Property Item(object index) {
             object value;
-            return values.TryGetValue((string)index, out value) ? VsObject.Create<Property>(new PropertyTarget((string)index, value)) : null;
+            return values.TryGetValue((string)index, out value) ? VsObject.Create<Property>(new PropertyTarget(value)) : null;
         }
     }
     public class PropertyTarget {
-        public PropertyTarget(string name, object value) { Name = name; Value = value; }
-        public string Name { get; private set; }
+        public PropertyTarget(object value) { Value = value; }
         public object Value { get; set; }
     }
 
@@ -142,7 +136,6 @@ namespace VisualStudio.Stubs {
     public class VSProjectTarget {
         readonly FolderProject project;
         public VSProjectTarget(FolderProject project) { this.project = project; }
-        public Project Project { get { return project.Self; } }
         public VSLangProj.References References { get { return VsObject.Create<VSLangProj.References>(new ReferencesTarget(project.References)); } }
     }
 
@@ -150,7 +143,6 @@ namespace VisualStudio.Stubs {
     public class ReferencesTarget {
         readonly List<string> paths;
         public ReferencesTarget(List<string> paths) { this.paths = paths; }
-        public int Count { get { return paths.Count; } }
         public IEnumerator GetEnumerator() { return paths.Select(Reference).ToList().GetEnumerator(); }
         public VSLangProj.Reference Find(string bstrIdentity) { return paths.Where(p => Path.GetFileNameWithoutExtension(p) == bstrIdentity).Select(Reference).FirstOrDefault(); }
         public VSLangProj.Reference Add(string bstrPath) {
@@ -163,7 +155,6 @@ namespace VisualStudio.Stubs {
         public ReferenceTarget(string path) { Path = path; }
         public string Path { get; private set; }
         public string Name { get { return System.IO.Path.GetFileNameWithoutExtension(Path); } }
-        public string Identity { get { return Name; } }
         public Project SourceProject { get { return null; } }
     }
 
@@ -171,7 +162,6 @@ namespace VisualStudio.Stubs {
         readonly FolderSolution solution;
         public DocumentTarget(FolderSolution solution, string fullName) { this.solution = solution; FullName = fullName; }
         public string FullName { get; private set; }
-        public string Name { get { return Path.GetFileName(FullName); } }
         public Window ActiveWindow { get { return VsObject.Create<Window>(new WindowTarget(solution, this)); } }
     }
     public class WindowTarget {
@@ -194,7 +184,6 @@ namespace VisualStudio.Stubs {
     public class SolutionTarget {
         readonly FolderSolution solution;
         public SolutionTarget(FolderSolution solution) { this.solution = solution; }
-        public string FullName { get { return Path.Combine(solution.Folder, solution.Project.Name + ".sln"); } }
         public Projects Projects { get { return VsObject.Create<Projects>(new Items(new[] { solution.Project.Self })); } }
         public ProjectItem FindProjectItem(string FileName) { return solution.Project.Find(Path.GetFullPath(FileName)); }
     }

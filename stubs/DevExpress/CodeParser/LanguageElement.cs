@@ -5,14 +5,14 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 
 namespace DevExpress.CodeParser {
-    public enum LanguageElementType { Unknown, SourceFile, Namespace, Class, Interface, Enum, Property, Method, Variable, Attribute, AttributeSection, Statement, MethodCall, MethodCallExpression, Return, If, Expression }
+    public enum LanguageElementType { Unknown, SourceFile, Namespace, Class, Interface, Enum, Property, Method, Variable, Attribute, AttributeSection, MethodCall, MethodCallExpression, Return, If, Expression }
     public enum MemberVisibility { Default, Private, Public, Protected, Internal, ProtectedInternal, ProtectedOrInternal }
     public enum ArgumentDirection { In, Out, Ref }
     public enum AssignmentOperatorType { Assign }
-    public enum LogicalOperator { And, Or }
+    public enum LogicalOperator { And }
     public enum RelationalOperator { Equality, Inequality }
     public enum UnaryOperatorType { Minus }
-    public enum ParserLanguageID { CSharp, Basic }
+    public enum ParserLanguageID { CSharp }
 
     public interface IHasQualifier { Expression Qualifier { get; set; } }
     public interface IWithSource { Expression Source { get; } }

@@ -19,7 +19,6 @@ namespace DevExpress.ExpressApp.DC {
         public string FullName { get { return Type.FullName; } }
         public bool IsDomainComponent { get; set; }
         public bool IsVisible { get; set; }
-        public bool IsPersistent { get { return typesInfo.IsPersistent(Type); } }
         internal TypesInfo Owner { get { return typesInfo; } }
         // The public instance properties the type itself declares.
         public IEnumerable<IMemberInfo> OwnMembers {
@@ -36,7 +35,6 @@ namespace DevExpress.ExpressApp.DC {
         readonly PropertyInfo property;
         public XafMemberInfo(TypeInfo owner, PropertyInfo property) { this.owner = owner; this.property = property; IsVisible = true; }
         protected override MemberInfo Member { get { return property; } }
-        public string Name { get { return property.Name; } }
         public Type MemberType { get { return property.PropertyType; } }
         public bool IsVisible { get; set; }
         public int Size { get; set; }

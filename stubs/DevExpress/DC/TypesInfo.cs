@@ -6,14 +6,10 @@ using System.Reflection;
 
 namespace DevExpress.ExpressApp.DC {
     public interface IMemberInfo {
-        string Name { get; }
-        Type MemberType { get; }
     }
     public interface ITypeInfo {
         Type Type { get; }
-        string FullName { get; }
         IEnumerable<IMemberInfo> OwnMembers { get; }
-        bool IsPersistent { get; }
     }
     public interface ITypesInfo : IDisposable {
         bool CanInstantiate(Type type);
@@ -35,7 +31,7 @@ namespace DevExpress.ExpressApp.DC {
         void RegisterSharedPart(Type interfaceType);
         void UnregisterDomainLogic(Type interfaceType, Type logicType);
     }
-    public interface IAssemblyInfo { Assembly Assembly { get; } }
+    public interface IAssemblyInfo { }
     // Decides for a type whether its store keeps it persistent.
     public interface IEntityStore { bool IsPersistent(Type type); }
 

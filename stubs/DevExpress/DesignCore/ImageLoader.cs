@@ -7,16 +7,11 @@ using System.Reflection;
 
 namespace DevExpress.ExpressApp.Utils {
     public abstract class ImageSource {
-        public abstract Image FindImage(string name);
     }
-    // The images embedded in the named assembly, found by resource name ending.
+    // The images embedded in the named assembly.
     public class AssemblyResourceImageSource : ImageSource {
         public AssemblyResourceImageSource(string assemblyName) { AssemblyName = assemblyName; }
         public string AssemblyName { get; private set; }
-        public override Image FindImage(string name) {
-            Assembly assembly = AppDomain.CurrentDomain.GetAssemblies().FirstOrDefault(a => a.GetName().Name == AssemblyName);
-            return assembly == null ? null : ImageLoader.Instance.LoadFromResource(assembly, name);
-        }
     }
     public class ImageLoader {
         static ImageLoader instance;
@@ -24,7 +19,6 @@ namespace DevExpress.ExpressApp.Utils {
         public static ImageLoader Instance { get { return instance ?? (instance = new ImageLoader()); } }
         public static void Reset() { instance = null; }
         public static void Init(params ImageSource[] imageSources) { Instance.sources.AddRange(imageSources); }
-        public IList<ImageSource> Sources { get { return sources; } }
         // The embedded resource whose name ends with the given name, with or without ".png".
         public Image LoadFromResource(Assembly assembly, string name) {
             string resource = assembly.GetManifestResourceNames().FirstOrDefault(r => r.EndsWith(name) || r.EndsWith(name + ".png"));

@@ -2,9 +2,7 @@
 namespace DevExpress.ExpressApp.Model {
     public interface IModelNode {
         IModelNode Parent { get; }
-        IModelNode Root { get; }
         IModelApplication Application { get; }
-        T GetValue<T>(string name);
         void SetValue<T>(string name, T value);
         T AddNode<T>(string id);
         void Remove();

@@ -24,7 +24,6 @@ namespace DevExpress.ExpressApp.Model.Core {
         public ModelNode Root { get { return Parent == null ? this : Parent.Root; } }
         public IModelApplication Application { get { return Root as IModelApplication; } }
         IModelNode IModelNode.Parent { get { return Parent; } }
-        IModelNode IModelNode.Root { get { return Root; } }
         // The child nodes, in the order they were made.
         public IEnumerable<ModelNode> Nodes { get { return nodes; } }
 
@@ -48,9 +47,6 @@ namespace DevExpress.ExpressApp.Model.Core {
         public static T GetOwnValue<T>(IModelNode node, string name) {
             object value;
             return ((ModelNode)node).values.TryGetValue(name, out value) ? (T)value : default(T);
-        }
-        public bool HasValue(string name) {
-            return values.ContainsKey(name);
         }
 
         // The child node under the key: a held node with that id, else the section named by the

@@ -10,7 +10,7 @@ using DevExpress.ExpressApp.Validation;
 
 namespace DevExpress.Persistent.Validation {
     [Flags]
-    public enum DefaultContexts { Save = 1, Delete = 2 }
+    public enum DefaultContexts { Save = 1 }
 
     [AttributeUsage(AttributeTargets.Property, AllowMultiple = true)]
     public sealed class RuleRegularExpressionAttribute : Attribute {
