@@ -159,7 +159,7 @@ namespace DevExpress.ExpressApp.Win {
                 return Choices == null ? Member.GetValue(obj) : Text(Member.GetValue(obj));
             }
             public void Set(object obj, object value) {
-                Member.SetValue(obj, value is DBNull ? null : value);
+                Member.SetValue(obj, value is DBNull || Equals(value, "") ? null : value);
             }
         }
     }

@@ -22,7 +22,7 @@ namespace DevExpress.Xpo {
         public Session(string connectionString) {
             ConnectionString = connectionString;
             var builder = new DbConnectionStringBuilder { ConnectionString = connectionString };
-            path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, (string)builder["Data Source"]);
+            path = Path.GetFullPath((string)builder["Data Source"]);
             if(File.Exists(path)) data.ReadXml(path, XmlReadMode.ReadSchema);
         }
         public string ConnectionString { get; }
@@ -44,19 +44,24 @@ namespace DevExpress.Xpo {
             if(!loading && !objectsToSave.Contains(obj)) objectsToSave.Add(obj);
         }
 
-        // Stores a new object: an auto-generated key is given here, a natural key must be set and unique.
+        // Stores an object: a new one's auto-generated key is given here; a natural key must be set and, like a
+        // unique index's given value, unique among the other stored objects.
         public void Save(object obj) {
             List<object> stored = Stored(obj.GetType());
-            if(stored.Contains(obj)) return;
+            bool isNew = !stored.Contains(obj);
             XPClassInfo info = XPClassInfo.Get(obj.GetType());
             PropertyInfo key = info.Key;
-            if(info.IsAutoKey && key.PropertyType == typeof(Guid))
+            if(isNew && info.IsAutoKey && key.PropertyType == typeof(Guid))
                 key.SetValue(obj, Guid.NewGuid());
-            else if(info.IsAutoKey)
+            else if(isNew && info.IsAutoKey)
                 key.SetValue(obj, stored.Select(o => (int)key.GetValue(o)).DefaultIfEmpty(0).Max() + 1);
-            else if(key.GetValue(obj) == null || stored.Any(o => Equals(key.GetValue(o), key.GetValue(obj))))
-                throw new InvalidOperationException($"{obj.GetType().Name}: {key.Name} must be given and unique.");
-            stored.Add(obj);
+            foreach(PropertyInfo member in info.Members.Where(m => m == key ? !info.IsAutoKey
+                        : m.GetCustomAttribute<IndexedAttribute>()?.Unique == true)) {
+                object value = member.GetValue(obj);
+                if(value == null ? member == key : stored.Any(o => o != obj && Equals(member.GetValue(o), value)))
+                    throw new InvalidOperationException($"{obj.GetType().Name}: {member.Name} must be {(value == null ? "given" : "unique")}.");
+            }
+            if(isNew) stored.Add(obj);
         }
         // Removes an object; the references that pointed at it are cleared.
         public void Delete(object obj) {
