@@ -8,6 +8,10 @@ using DevExpress.ExpressApp.Design.DynamicTypesManager;
 using DevExpress.Xpo;
 using Xunit;
 
+// The folder, the editor and the application share process-wide state (XafTypesInfo.Instance, the caption model),
+// so the test classes run one at a time, as the program does.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Enterprise.Tests {
     // Each test opens a fresh copy of start/DesignHost/Sample the way DesignHost's folder mode does.
     public class DynamicTypesTests : IDisposable {
