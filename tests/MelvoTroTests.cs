@@ -29,7 +29,7 @@ namespace Enterprise.Tests {
         }
 
         [Fact]
-        public void ModuleBringsRequiredModulesAndExportedTypesAndIsUpdatedAtStart() {
+        public void ModuleBringsRequiredModulesAndExportedTypesAndTheImagesAssembly() {
             var application = Program.CreateApplication("XpoProvider=XmlDataSet;Data Source=" + file);
             Assert.Equal(10, application.Modules.Count);
             Assert.IsType<MelvoTroModule>(application.Modules.Last());
