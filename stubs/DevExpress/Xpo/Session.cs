@@ -51,10 +51,9 @@ namespace DevExpress.Xpo {
             bool isNew = !stored.Contains(obj);
             XPClassInfo info = XPClassInfo.Get(obj.GetType());
             PropertyInfo key = info.Key;
-            if(isNew && info.IsAutoKey && key.PropertyType == typeof(Guid))
-                key.SetValue(obj, Guid.NewGuid());
-            else if(isNew && info.IsAutoKey)
-                key.SetValue(obj, stored.Select(o => (int)key.GetValue(o)).DefaultIfEmpty(0).Max() + 1);
+            if(isNew && info.IsAutoKey)
+                key.SetValue(obj, key.PropertyType == typeof(Guid) ? (object)Guid.NewGuid()
+                    : stored.Select(o => (int)key.GetValue(o)).DefaultIfEmpty(0).Max() + 1);
             foreach(PropertyInfo member in info.Members.Where(m => m == key ? !info.IsAutoKey
                         : m.GetCustomAttribute<IndexedAttribute>()?.Unique == true)) {
                 object value = member.GetValue(obj);
