@@ -82,7 +82,7 @@ namespace DevExpress.ExpressApp.Design.BusinessObjectEditorUI {
                     if(editorPanel.ObjectModelBox.ItemCount > 0) {
                         lastItemRectangle = editorPanel.ObjectModelBox.GetItemRectangle(editorPanel.ObjectModelBox.ItemCount - 1);
                     }
-                    Rectangle restRectangle = new Rectangle(lastItemRectangle.Left, lastItemRectangle.Bottom, lastItemRectangle.Width, editorPanel.ObjectModelBox.Bottom - lastItemRectangle.Bottom);
+                    Rectangle restRectangle = new Rectangle(lastItemRectangle.Left, lastItemRectangle.Bottom, lastItemRectangle.Width, editorPanel.ObjectModelBox.ClientSize.Height - lastItemRectangle.Bottom);
                     result = GetRectanglePoint(restRectangle, pointLocation);
                 }
             });
