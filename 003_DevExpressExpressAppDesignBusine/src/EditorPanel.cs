@@ -600,7 +600,17 @@ namespace DevExpress.ExpressApp.Design.BusinessObjectEditorUI
             if (viewsOperationsBarItem != null)
             {
                 viewsOperationsBarItem.BeginUpdate();
+                List<BarItem> oldItems = new List<BarItem>();
+                foreach (BarItemLink link in viewsOperationsBarItem.ItemLinks)
+                {
+                    oldItems.Add(link.Item);
+                }
                 viewsOperationsBarItem.ItemLinks.Clear();
+                foreach (BarItem oldItem in oldItems)
+                {
+                    barManager.Items.Remove(oldItem);
+                    oldItem.Dispose();
+                }
                 FillBarItems(viewsOperationsBarItem, GetViewsContextMenu());
                 viewsOperationsBarItem.EndUpdate();
             }
@@ -733,7 +743,7 @@ namespace DevExpress.ExpressApp.Design.BusinessObjectEditorUI
                     {
                         // Matched by class name rather than by node identity, so views that point
                         // at an equivalent class node still show up.
-                        if (((IModelObjectView)modelView).ModelClass.Name == ModelClass.Name)
+                        if (((IModelObjectView)modelView).ModelClass != null && ((IModelObjectView)modelView).ModelClass.Name == ModelClass.Name)
                         {
                             // CreateObjectView returns false for object views that are neither
                             // detail nor list views; such views get no page and are not kept in
@@ -761,6 +771,14 @@ namespace DevExpress.ExpressApp.Design.BusinessObjectEditorUI
                 {
                     XtraTabPage page = FindTabPage(controlName);
                     tabControl.TabPages.Remove(page);
+                    ObjectViewDesigner removedDesigner;
+                    if (page.Controls.Count > 0 && viewDesigners.TryGetValue(page.Controls[0], out removedDesigner))
+                    {
+                        viewDesigners.Remove(page.Controls[0]);
+                        removedDesigner.ModelChanged -= objectViewDesigner_ModelChanged;
+                        removedDesigner.SelectionChanged -= objectViewDesigner_SelectionChanged;
+                        removedDesigner.Dispose();
+                    }
                 }
                 UpdateCurrentViewDesigner();
             }

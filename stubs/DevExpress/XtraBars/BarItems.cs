@@ -144,7 +144,7 @@ namespace DevExpress.XtraBars {
             Item = item;
             this.changed = changed;
         }
-        internal BarItem Item { get; }
+        public BarItem Item { get; }
         public bool BeginGroup {
             get { return beginGroup; }
             set { beginGroup = value; changed(); }
