@@ -61,6 +61,7 @@ namespace DevExpress.ExpressApp.Design.DynamicTypesManager {
         }
         public void Initialize(TypeDeclaration typeDeclaration) {
             this.typeDeclaration = typeDeclaration;
+            ancestorsCalculated = false;
             properties.Clear();
             members.Clear();
             // Enums keep their members as MemberModel entries and have no property models. Every
@@ -534,7 +535,7 @@ namespace DevExpress.ExpressApp.Design.DynamicTypesManager {
         }
         public override Type BaseType { get { return BaseObjectType; } }
         public override Assembly Assembly { get { return this.GetType().Assembly; } }
-        public override string AssemblyQualifiedName { get { return GetType().Assembly.FullName + ", " + FullName; } }
+        public override string AssemblyQualifiedName { get { return FullName + ", " + GetType().Assembly.FullName; } }
         public override Module Module { get { return this.GetType().Module; } }
         public override object InvokeMember(string name, BindingFlags invokeAttr, Binder binder, object target, object[] args, ParameterModifier[] modifiers, CultureInfo culture, string[] namedParameters) {
             throw new System.NotSupportedException();
