@@ -109,6 +109,10 @@ namespace Enterprise.Tests {
             host.Run(new[] { "move-property", "Customer", "Priority", "Name", "before" });
             host.Run(new[] { "set-base", "Order", "Customer" });
             host.Run(new[] { "rename-class", "Customer", "Client" });
+            File.WriteAllText(Path.Combine(folder, "Tag.cs"), "namespace Sample.Module { public class Tag : PersistentObject { public Tag() { } public Tag(string name) { } } }");
+            host.Solution.AddFile(Path.Combine(folder, "Tag.cs"));
+            host.Run(new[] { "rename-class", "Tag", "Label" });
+            Assert.DoesNotContain("Tag(", Text("Tag.cs"));
             Assert.Contains("SetPropertyValue(\"Total\", ref _total, value);", Text("Order.bo.designer.cs"));
             host = Open();
             Assert.Same(typeof(int), host.Model("Order").GetProperty("Total", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly).PropertyType);

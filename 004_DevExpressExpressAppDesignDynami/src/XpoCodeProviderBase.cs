@@ -515,20 +515,16 @@ namespace DevExpress.ExpressApp.Design.DynamicTypesManager {
             }
         }
         /// <summary>
-        /// Any method with the old class name is treated as the constructor; when there are
-        /// several, only the last one found is renamed.
+        /// Any method with the old class name is treated as a constructor; when there are
+        /// several, each one found is renamed.
         /// </summary>
         public void RenameObject(TypeDeclaration typeDeclaration, string newName) {
             string oldName = typeDeclaration.Name;
             typeDeclaration.Name = newName;
-            Method constructor = null;
             foreach (Method method in typeDeclaration.AllMethods) {
                 if (method.Name == oldName) {
-                    constructor = method;
+                    method.Name = newName;
                 }
-            }
-            if (constructor != null) {
-                constructor.Name = newName;
             }
         }
         /// <summary>
