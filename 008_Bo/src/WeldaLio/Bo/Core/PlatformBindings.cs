@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 
 namespace WeldaLio.Bo.Core
 {
@@ -57,7 +58,13 @@ namespace WeldaLio.Bo.Core
             unchecked
             {
                 var hashCode = (int)PlatformType;
-                hashCode = (hashCode * 397) ^ (BindingCodes != null ? BindingCodes.GetHashCode() : 0);
+                if (BindingCodes != null)
+                {
+                    foreach (var code in BindingCodes)
+                    {
+                        hashCode = (hashCode * 397) ^ EqualityComparer<BindingCode>.Default.GetHashCode(code);
+                    }
+                }
                 return hashCode;
             }
         }
