@@ -62,7 +62,7 @@ namespace WeldaLio.Bo.Core {
         }
 
         public override int GetHashCode () {
-            int returnValue = (Key != null ? Key.GetHashCode () : 0) * 397 ^ (Sha2Code != null ? Sha2Code.GetHashCode () : 0);
+            int returnValue = (Key != null ? Key.GetHashCode () : 0) * 397 ^ (Sha2Code != null ? System.Collections.StructuralComparisons.StructuralEqualityComparer.GetHashCode (Sha2Code) : 0);
             return returnValue;
         }
 
