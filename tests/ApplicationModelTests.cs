@@ -19,7 +19,7 @@ namespace Enterprise.Tests {
         public int Age { get; set; }
     }
 
-    // The application model as the start creates it: 009's node classes, BOModel filled from the
+    // The application model as the start creates it: Vallera.Model's node classes, BOModel filled from the
     // exported business classes.
     public class ApplicationModelTests {
         static ModelApplication CreateModel() {

@@ -1,5 +1,5 @@
 // Visual Studio's designer part: a design surface whose type discovery service serves the project's
-// business classes; components added to it are initialized by their designers (005, 006).
+// business classes; components added to it are initialized by their designers (AuditTrail.Design, Security.Design).
 using System;
 using System.Collections;
 using System.Collections.Generic;

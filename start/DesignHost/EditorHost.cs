@@ -1,5 +1,5 @@
-// Visual Studio's part for the business object editor (003): makes the application model of the folder's
-// business classes (009's node classes, with the detail and list view it makes per class), serves the editor manager and
+// Visual Studio's part for the business object editor (DevExpress.ExpressApp.Design.BusinessObjectEditor): makes the application model of the folder's
+// business classes (Vallera.Model's node classes, with the detail and list view it makes per class), serves the editor manager and
 // the UI service, and shows a class's editor in a window with a property grid for the editor's selection.
 // Going to source shows the class's file at the declaration; going to the model editor shows the node.
 using System;

@@ -1,4 +1,4 @@
-// Visual Studio's part for the dynamic types (004): opens a folder of business-class sources as the solution,
+// Visual Studio's part for the dynamic types (DevExpress.ExpressApp.Design.DynamicTypesManager): opens a folder of business-class sources as the solution,
 // serves IDynamicTypesManager, prints the types it reads and runs one editing command, which saves the files.
 using System;
 using System.Collections.Generic;

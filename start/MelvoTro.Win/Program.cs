@@ -1,6 +1,6 @@
 // The application's start: the Windows Forms application with MelvoTroModule (its required modules come in
-// through RequiredModuleTypes) and the application model's node classes (009) over the database named in App.config,
-// set up (the model's image sources taking the custom images assembly, 007), updated, and its main window shown.
+// through RequiredModuleTypes) and the application model's node classes (Vallera.Model) over the database named in App.config,
+// set up (the model's image sources taking the custom images assembly, CustomImages), updated, and its main window shown.
 using System;
 using System.Configuration;
 using CustomImages;

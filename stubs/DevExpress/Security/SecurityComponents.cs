@@ -1,5 +1,5 @@
 // Stand-in for the framework's audit-trail and security components and their business-class interfaces.
-// Each component names its designer (005, 006) as the real one does; a type setter refuses a class
+// Each component names its designer (AuditTrail.Design, Security.Design) as the real one does; a type setter refuses a class
 // that does not implement the interface the component needs.
 using System;
 using System.ComponentModel;
