@@ -122,7 +122,7 @@ namespace Enterprise.Tests {
     
         [Fact]
         public void AddsClonesGeneratesResetsAndRemovesViews() {
-            ((IModelNode)host.Model.Views).AddNode<IModelDetailView>("NoClass_DetailView");
+            host.Model.Views.AddNode<IModelDetailView>("NoClass_DetailView");
             editor.AddDetailView();
             editor.AddListView();
             Assert.Equal(new[] { "Project_DetailView", "Project_ListView", "Project_DetailView1", "Project_ListView1" }, editor.GetViewNames());

@@ -309,9 +309,9 @@ namespace DevExpress.ExpressApp.Design.BusinessObjectEditorUI {
         private void layoutControl_MouseMove(object sender, MouseEventArgs e) {
             if (newDragItem != null && e.Button == MouseButtons.Left) {
                 if (newDragItem is XafLayoutControlItem) {
-                    layoutControl.DoDragDrop((object)((XafLayoutControlItem)newDragItem).ViewItem.Id, DragDropEffects.Copy);
+                    layoutControl.DoDragDrop(((XafLayoutControlItem)newDragItem).ViewItem.Id, DragDropEffects.Copy);
                 } else {
-                    layoutControl.DoDragDrop((object)newDragItem, DragDropEffects.Copy);
+                    layoutControl.DoDragDrop(newDragItem, DragDropEffects.Copy);
                 }
                 // DoDragDrop blocks until the drop ends; clearing afterwards stops a second drag
                 // from starting on the same press.

@@ -103,14 +103,14 @@ namespace DevExpress.ExpressApp.Design.BusinessObjectEditorUI
             String newViewName = GetUniqueViewName(ModelNodeIdHelper.GetDetailViewId(ModelClass.TypeInfo.Type));
             // Views are added to the application's Views node under a unique id. ModelClass is set
             // afterwards, because UpdateViews only shows views whose class matches this one.
-            IModelObjectView result = ((IModelNode)ModelApplication.Views).AddNode<IModelDetailView>(newViewName);
+            IModelObjectView result = ModelApplication.Views.AddNode<IModelDetailView>(newViewName);
             result.ModelClass = ModelClass;
             UpdateView(result.Id);
         }
         public void AddListView()
         {
             String newViewName = GetUniqueViewName(ModelNodeIdHelper.GetListViewId(ModelClass.TypeInfo.Type));
-            IModelObjectView result = ((IModelNode)ModelApplication.Views).AddNode<IModelListView>(newViewName);
+            IModelObjectView result = ModelApplication.Views.AddNode<IModelListView>(newViewName);
             result.ModelClass = ModelClass;
             UpdateView(result.Id);
         }
@@ -156,7 +156,7 @@ namespace DevExpress.ExpressApp.Design.BusinessObjectEditorUI
             IModelView view = ModelApplication.Views[tabControl.SelectedTabPage.Name];
             if (view != null)
             {
-                ((IModelNode)view).Remove();
+                view.Remove();
                 UpdateViews();
                 OnModelChanged();
             }
@@ -169,7 +169,7 @@ namespace DevExpress.ExpressApp.Design.BusinessObjectEditorUI
                 // The clone gets the source id plus "_Cloned", numbered if that is taken. It is
                 // placed under the same parent node as the source.
                 String clonedViewName = GetUniqueViewName(selectedView.Id + "_Cloned");
-                ModelNode createdClone = ModelEditorHelper.AddCloneNode((ModelNode)((IModelNode)selectedView).Parent, (ModelNode)selectedView, clonedViewName);
+                ModelNode createdClone = ModelEditorHelper.AddCloneNode((ModelNode)selectedView.Parent, (ModelNode)selectedView, clonedViewName);
                 UpdateView(createdClone.Id);
             }
         }

@@ -41,7 +41,7 @@ namespace Vallera.ExpressApp.Dashboard.PropertyEditors {
         public DashboardPrintPreviewType? PrintPreviewType {
             // The key string must match the property name exactly; a different key would read and
             // write a separate entry. Null here stands apart from any chosen preview type.
-            get { return (DashboardPrintPreviewType?) GetValue<DashboardPrintPreviewType?>("PrintPreviewType"); }
+            get { return GetValue<DashboardPrintPreviewType?>("PrintPreviewType"); }
             set { SetValue("PrintPreviewType", value); }
         }
 
@@ -51,20 +51,20 @@ namespace Vallera.ExpressApp.Dashboard.PropertyEditors {
         /// </summary>
         [Category("Behavior")]
         public bool? AllowPrintDashboard {
-            get { return (bool?) GetValue<bool?>("AllowPrintDashboard"); }
+            get { return GetValue<bool?>("AllowPrintDashboard"); }
             set { SetValue("AllowPrintDashboard", value); }
         }
 
         [Category("Behavior")]
         public bool? AllowPrintDashboardItems {
-            get { return (bool?) GetValue<bool?>("AllowPrintDashboardItems"); }
+            get { return GetValue<bool?>("AllowPrintDashboardItems"); }
             set { SetValue("AllowPrintDashboardItems", value); }
         }
 
         [Category("Behavior")]
         public bool? PopulateUnusedDataSources {
             // Nullable like the printing flags, so null stays distinct from an explicit false.
-            get { return (bool?) GetValue<bool?>("PopulateUnusedDataSources"); }
+            get { return GetValue<bool?>("PopulateUnusedDataSources"); }
             set { SetValue("PopulateUnusedDataSources", value); }
         }
 
@@ -91,7 +91,7 @@ namespace Vallera.ExpressApp.Dashboard.PropertyEditors {
         }
 
         public bool? AutoSize {
-            get { return (bool?) GetValue<bool?>("AutoSize"); }
+            get { return GetValue<bool?>("AutoSize"); }
             set { SetValue("AutoSize", value); }
         }
 
@@ -100,24 +100,24 @@ namespace Vallera.ExpressApp.Dashboard.PropertyEditors {
             // The property shares its name with the System.Windows.Forms enum, which is why the
             // cast spells out the full namespace. The same pattern recurs for AutoValidate,
             // BorderStyle, AccessibleRole, RightToLeft and ImeMode.
-            get { return (System.Windows.Forms.AutoSizeMode?) GetValue<System.Windows.Forms.AutoSizeMode?>("AutoSizeMode"); }
+            get { return GetValue<System.Windows.Forms.AutoSizeMode?>("AutoSizeMode"); }
             set { SetValue("AutoSizeMode", value); }
         }
 
         public AutoValidate? AutoValidate {
-            get { return (System.Windows.Forms.AutoValidate?) GetValue<System.Windows.Forms.AutoValidate?>("AutoValidate"); }
+            get { return GetValue<System.Windows.Forms.AutoValidate?>("AutoValidate"); }
             set { SetValue("AutoValidate", value); }
         }
 
         [Description("Indicates whether the panel should have a border.")]
         public BorderStyle? BorderStyle {
-            get { return (System.Windows.Forms.BorderStyle?) GetValue<System.Windows.Forms.BorderStyle?>("BorderStyle"); }
+            get { return GetValue<System.Windows.Forms.BorderStyle?>("BorderStyle"); }
             set { SetValue("BorderStyle", value); }
         }
 
         [Description("Indicates whether scroll bars automatically appear when the control contents are larger than its visible area.")]
         public bool? AutoScroll {
-            get { return (bool?) GetValue<bool?>("AutoScroll"); }
+            get { return GetValue<bool?>("AutoScroll"); }
             set { SetValue("AutoScroll", value); }
         }
 
@@ -155,13 +155,13 @@ namespace Vallera.ExpressApp.Dashboard.PropertyEditors {
 
         [Description("The role that will be reported to accessibility clients.")]
         public AccessibleRole? AccessibleRole {
-            get { return (System.Windows.Forms.AccessibleRole?) GetValue<System.Windows.Forms.AccessibleRole?>("AccessibleRole"); }
+            get { return GetValue<System.Windows.Forms.AccessibleRole?>("AccessibleRole"); }
             set { SetValue("AccessibleRole", value); }
         }
 
         [Description("Indicates whether the control can accept data that the user drags onto it.")]
         public bool? AllowDrop {
-            get { return (bool?) GetValue<bool?>("AllowDrop"); }
+            get { return GetValue<bool?>("AllowDrop"); }
             set { SetValue("AllowDrop", value); }
         }
 
@@ -173,19 +173,19 @@ namespace Vallera.ExpressApp.Dashboard.PropertyEditors {
         [RefreshProperties(RefreshProperties.Repaint)]
         [Description("Defines the edges of the container to which a certain control is bound. When a control is anchored to an edge, the distance between the control's closest edge and the specified edge will remain constant. ")]
         public AnchorStyles? Anchor {
-            get { return (AnchorStyles?) GetValue<AnchorStyles?>("Anchor"); }
+            get { return GetValue<AnchorStyles?>("Anchor"); }
             set { SetValue("Anchor", value); }
         }
 
         [Description("The background image layout used for the component.")]
         public ImageLayout? BackgroundImageLayout {
-            get { return (ImageLayout?) GetValue<ImageLayout?>("BackgroundImageLayout"); }
+            get { return GetValue<ImageLayout?>("BackgroundImageLayout"); }
             set { SetValue("BackgroundImageLayout", value); }
         }
 
         [Description("Indicates whether this component raises validation events. ")]
         public bool? CausesValidation {
-            get { return (bool?) GetValue<bool?>("CausesValidation"); }
+            get { return GetValue<bool?>("CausesValidation"); }
             set { SetValue("CausesValidation", value); }
         }
 
@@ -196,7 +196,7 @@ namespace Vallera.ExpressApp.Dashboard.PropertyEditors {
         [Description("Defines which borders of the control are bound to the container. ")]
         [RefreshProperties(RefreshProperties.Repaint)]
         public DockStyle? Dock {
-            get { return (DockStyle?) GetValue<DockStyle?>("Dock"); }
+            get { return GetValue<DockStyle?>("Dock"); }
             set { SetValue("Dock", value); }
         }
 
@@ -206,7 +206,7 @@ namespace Vallera.ExpressApp.Dashboard.PropertyEditors {
         /// </summary>
         [Description("Indicates whether the control is enabled.")]
         public bool? Enabled {
-            get { return (bool?) GetValue<bool?>("Enabled"); }
+            get { return GetValue<bool?>("Enabled"); }
             set { SetValue("Enabled", value); }
         }
 
@@ -242,7 +242,7 @@ namespace Vallera.ExpressApp.Dashboard.PropertyEditors {
 
         [Description("Indicates whether the component should draw right-to-left for RTL languages.")]
         public RightToLeft? RightToLeft {
-            get { return (System.Windows.Forms.RightToLeft?) GetValue<System.Windows.Forms.RightToLeft?>("RightToLeft"); }
+            get { return GetValue<System.Windows.Forms.RightToLeft?>("RightToLeft"); }
             set { SetValue("RightToLeft", value); }
         }
 
@@ -255,25 +255,25 @@ namespace Vallera.ExpressApp.Dashboard.PropertyEditors {
         [Description("Determines the index in the TAB order that this control will occupy.")]
         public int? TabIndex {
             // Null stays distinct from 0, which is the first place in the tab order.
-            get { return (int?) GetValue<int?>("TabIndex"); }
+            get { return GetValue<int?>("TabIndex"); }
             set { SetValue("TabIndex", value); }
         }
 
         [Description("Indicates whether the user can use the TAB key to give focus to the control.")]
         public bool? TabStop {
-            get { return (bool?) GetValue<bool?>("TabStop"); }
+            get { return GetValue<bool?>("TabStop"); }
             set { SetValue("TabStop", value); }
         }
 
         [Description("When this property is true, the Cursor property of the control and its child controls is set to WaitCursor.")]
         public bool? UseWaitCursor {
-            get { return (bool?) GetValue<bool?>("UseWaitCursor"); }
+            get { return GetValue<bool?>("UseWaitCursor"); }
             set { SetValue("UseWaitCursor", value); }
         }
 
         [Description("Determines whether the control is visible or hidden.")]
         public bool? Visible {
-            get { return (bool?) GetValue<bool?>("Visible"); }
+            get { return GetValue<bool?>("Visible"); }
             set { SetValue("Visible", value); }
         }
 
@@ -289,7 +289,7 @@ namespace Vallera.ExpressApp.Dashboard.PropertyEditors {
 
         [Description("Determines the IME (Input Method Editor) status of the object when selected.")]
         public ImeMode? ImeMode {
-            get { return (System.Windows.Forms.ImeMode?) GetValue<System.Windows.Forms.ImeMode?>("ImeMode"); }
+            get { return GetValue<System.Windows.Forms.ImeMode?>("ImeMode"); }
             set { SetValue("ImeMode", value); }
         }
 
