@@ -134,8 +134,7 @@ namespace DevExpress.ExpressApp.Design.DynamicTypesManager {
                             // Construction failures, including a typeof result of the wrong type,
                             // are swallowed so the next candidate can be tried. If none succeeds,
                             // the method returns null.
-                            object obj = Activator.CreateInstance(attributeType, attributeConstructorParameters);
-                            return obj;
+                            return Activator.CreateInstance(attributeType, attributeConstructorParameters);
                         }
                         catch(Exception) {
                         }

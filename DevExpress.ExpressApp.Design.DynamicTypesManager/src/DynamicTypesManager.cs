@@ -170,8 +170,7 @@ namespace DevExpress.ExpressApp.Design.DynamicTypesManager{
             }
             Array projects = (Array)dte.ActiveSolutionProjects;
             if (projects.Length > 0) {
-                Project project = (Project)projects.GetValue(0);
-                return project;
+                return (Project)projects.GetValue(0);
             }
             return null;
         }

@@ -205,8 +205,7 @@ namespace DevExpress.ExpressApp.Design.DynamicTypesManager {
                     if (assignment.Expression is ThisReferenceExpression && assignment.LeftSide is QualifiedElementReference) {
                         QualifiedElementReference qualifiedElementReference = (QualifiedElementReference)assignment.LeftSide;
                         if (qualifiedElementReference.Qualifier.Name == fieldName) {
-                            String backReferencePropertyName = qualifiedElementReference.Name;
-                            return backReferencePropertyName;
+                            return qualifiedElementReference.Name;
                         }
                     }
                 }
