@@ -165,5 +165,18 @@ namespace Enterprise.Tests {
             host.Solution.Close();
             Assert.Empty(host.Models);
         }
+
+        [Fact]
+        public void AReferenceThatFailsToLoadStopsNoLaterReset() {
+            Open();
+            string broken = Path.Combine(folder, "Broken.dll");
+            File.WriteAllText(broken, "not an assembly");
+            var solution = new VisualStudio.Stubs.FolderSolution(folder);
+            var manager = new DynamicTypesManager();
+            Assert.ThrowsAny<BadImageFormatException>(() => manager.Initialize(solution.Services, solution.Hierarchy, true));
+            File.Copy(typeof(IXPSimpleObject).Assembly.Location, broken, true);
+            manager.Reset();
+            Assert.Contains(manager.GetTypes(), t => t.Name == "Customer");
+        }
     }
 }

@@ -124,27 +124,32 @@ namespace DevExpress.ExpressApp.Design.DynamicTypesManager{
         }
         /// <summary>
         /// The flag lets Reset and Refresh return at once while this runs, so nested calls from
-        /// refresh handlers cannot start a second rebuild.
+        /// refresh handlers cannot start a second rebuild. It is cleared in finally, so a failed
+        /// rebuild does not stop later ones.
         /// </summary>
         private void InitProjectTypes() {
             isInitProjectTypes = true;
-            Project activeProject = FindActiveProject(null);
-            ProjectTypesInfo projectTypesInfo = GetProjectTypesInfo(activeProject);
-            if (activeProject != null && projectTypesInfo != null) {
-                // The source is reparsed only when there is nothing cached, the last registration
-                // failed, or no editor is open. Otherwise the existing models are kept and only
-                // the assembly list is rebuilt.
-                if (projectTypesInfo.IsEmpty || projectTypesInfo.IsExceptionOccurs || editorsCount == 0) {
-                    projectTypesInfo.Reset();
-                    InitProjectAssemblies(activeProject, projectTypesInfo.ProjectAssemblies);
-                    RegisterTypes(activeProject, projectTypesInfo);
+            try {
+                Project activeProject = FindActiveProject(null);
+                ProjectTypesInfo projectTypesInfo = GetProjectTypesInfo(activeProject);
+                if (activeProject != null && projectTypesInfo != null) {
+                    // The source is reparsed only when there is nothing cached, the last registration
+                    // failed, or no editor is open. Otherwise the existing models are kept and only
+                    // the assembly list is rebuilt.
+                    if (projectTypesInfo.IsEmpty || projectTypesInfo.IsExceptionOccurs || editorsCount == 0) {
+                        projectTypesInfo.Reset();
+                        InitProjectAssemblies(activeProject, projectTypesInfo.ProjectAssemblies);
+                        RegisterTypes(activeProject, projectTypesInfo);
+                    }
+                    else {
+                        InitProjectAssemblies(activeProject, projectTypesInfo.ProjectAssemblies);
+                    }
                 }
-                else {
-                    InitProjectAssemblies(activeProject, projectTypesInfo.ProjectAssemblies);
-                }
+                RefreshTypesInfo();
             }
-            RefreshTypesInfo();
-            isInitProjectTypes = false;
+            finally {
+                isInitProjectTypes = false;
+            }
         }
         /// <summary>
         /// Resolution order is an explicitly set project, then the project that owns the given
