@@ -597,13 +597,14 @@ namespace DevExpress.ExpressApp.Design.DynamicTypesManager{
             }
         }
         private void projectsEvents_ItemRenamed(Project Project, string oldName) {
-            ProjectTypesInfo projectTypesInfo = GetActiveProjectTypesInfo();
-            if (projectTypesInfo.IsEmpty) {
-                return;
-            }
             // The old key is rebuilt from the new path with the old name and the current
             // extension, e.g. "C:\\P\\New.csproj" with oldName "Old" gives "C:\\P\\Old.csproj".
+            // The renamed project's own cache is moved, whichever project is active.
             string oldProjectFullName = Path.Combine(Path.GetDirectoryName(Project.FullName), oldName + Path.GetExtension(Project.FullName));
+            ProjectTypesInfo projectTypesInfo;
+            if (!projectTypesInfos.TryGetValue(oldProjectFullName, out projectTypesInfo) || projectTypesInfo.IsEmpty) {
+                return;
+            }
             projectTypesInfos.Remove(oldProjectFullName);
             projectTypesInfos[Project.FullName] = projectTypesInfo;
             RefreshTypesInfo();
