@@ -892,23 +892,22 @@ namespace DevExpress.ExpressApp.Design.DynamicTypesManager{
             ObjectModel objectModel = type as ObjectModel;
             if (!string.IsNullOrEmpty(sourceFileName) && objectModel != null) {
                 SourceFile sourceFile = objectModel.SourceFile;
-                using (StreamWriter streamWriter = new StreamWriter(sourceFileName)) {
-                    CodeGen codeGen = null;
-                    switch (GetLanguageType(sourceFileName)) {
-                        case VSLanguageType.CS:
-                            codeGen = new CSharpCodeGen();
-                            CSharpFormattingOptionsLoader loader = new CSharpFormattingOptionsLoader();
-                            loader.Load(dte, codeGen.Options);
-                            break;
-                        case VSLanguageType.VB:
-                            codeGen = new VB90CodeGen();
-                            break;
-                        default:
-                            break;
-                    }
-                    if(codeGen != null) {
-                        streamWriter.Write(codeGen.GenerateCode(sourceFile));
-                    }
+                CodeGen codeGen = null;
+                switch (GetLanguageType(sourceFileName)) {
+                    case VSLanguageType.CS:
+                        codeGen = new CSharpCodeGen();
+                        CSharpFormattingOptionsLoader loader = new CSharpFormattingOptionsLoader();
+                        loader.Load(dte, codeGen.Options);
+                        break;
+                    case VSLanguageType.VB:
+                        codeGen = new VB90CodeGen();
+                        break;
+                    default:
+                        break;
+                }
+                // The code is generated before the file is opened, so a failure leaves the file as it was.
+                if(codeGen != null) {
+                    File.WriteAllText(sourceFileName, codeGen.GenerateCode(sourceFile));
                 }
                 Reload(type);
             }
