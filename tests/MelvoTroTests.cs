@@ -41,15 +41,21 @@ namespace Enterprise.Tests {
         }
 
         [Fact]
-        public void WindowShowsCaptionsSetInTheApplicationModel() {
+        public void WindowShowsCaptionsSetInTheApplicationModelAndMasksTheWebPassword() {
             var application = Program.CreateApplication("XpoProvider=XmlDataSet;Data Source=" + file);
+            IObjectSpace objectSpace = application.CreateObjectSpace();
+            objectSpace.CreateObject<Users>().WebPassword = "secret";
+            objectSpace.CommitChanges();
             IModelClass users = application.Model.BOModel.GetClass(typeof(Users));
             users.Caption = "People";
             users.OwnMembers["FirstName"].Caption = "Given name";
             using(var form = new MainForm(application)) {
                 form.ShowObjects(typeof(Users));
                 Assert.Contains("People", form.Controls.OfType<TreeView>().Single().Nodes.Cast<TreeNode>().SelectMany(n => n.Nodes.Cast<TreeNode>()).Select(n => n.Text));
-                Assert.Contains("Given name", form.Controls.OfType<DataGridView>().Single().Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText));
+                DataGridView grid = form.Controls.OfType<DataGridView>().Single();
+                Assert.Contains("Given name", grid.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText));
+                DataGridViewColumn password = grid.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == "Web Password");
+                Assert.Equal("********", grid.Rows[0].Cells[password.Index].FormattedValue);
             }
         }
 

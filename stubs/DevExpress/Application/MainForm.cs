@@ -121,7 +121,7 @@ namespace DevExpress.ExpressApp.Win {
             view.Tag = items.Cast<object>().ToList();
             XPClassInfo info = XPClassInfo.Get(type);
             foreach(PropertyInfo member in info.Members) {
-                var tag = new MemberColumn { Member = member };
+                var tag = new MemberColumn { Member = member, Password = member.GetCustomAttribute<PasswordPropertyTextAttribute>()?.Password == true };
                 if(info.References.Contains(member)) tag.Choices = objectSpace.GetObjects(member.PropertyType).Cast<object>().ToList();
                 var column = new DataGridViewTextBoxColumn { ValueType = tag.Choices == null ? member.PropertyType : typeof(string) };
                 column.Tag = tag;
@@ -140,6 +140,14 @@ namespace DevExpress.ExpressApp.Win {
                 e.Value = ((MemberColumn)view.Columns[e.ColumnIndex].Tag).Get(((IList)view.Tag)[e.RowIndex]);
             view.CellValuePushed += (sender, e) =>
                 ((MemberColumn)view.Columns[e.ColumnIndex].Tag).Set(((IList)view.Tag)[e.RowIndex], e.Value);
+            // A password shows as asterisks, and is typed into a masked box in the cell being edited.
+            view.CellFormatting += (sender, e) => {
+                bool editing = !view.ReadOnly && view.CurrentCell?.RowIndex == e.RowIndex && view.CurrentCell?.ColumnIndex == e.ColumnIndex;
+                if(((MemberColumn)view.Columns[e.ColumnIndex].Tag).Password && e.Value != null && !editing) e.Value = new string('*', 8);
+            };
+            view.EditingControlShowing += (sender, e) => {
+                if(e.Control is TextBox box) box.UseSystemPasswordChar = ((MemberColumn)view.CurrentCell.OwningColumn.Tag).Password;
+            };
             return view;
         }
         static void AddButton(Control panel, string caption, Action action) {
@@ -152,6 +160,7 @@ namespace DevExpress.ExpressApp.Win {
         sealed class MemberColumn {
             public PropertyInfo Member;
             public List<object> Choices;
+            public bool Password;
             public static string Text(object obj) {
                 return obj == null ? "" : Convert.ToString(TypeDescriptor.GetDefaultProperty(obj)?.GetValue(obj));
             }

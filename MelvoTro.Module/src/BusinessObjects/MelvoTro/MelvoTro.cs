@@ -178,7 +178,7 @@ namespace MelvoTro.Module.BusinessObjects.MelvoTro {
             get { return fWebLogin; }
             set { SetPropertyValue<string>("WebLogin", ref fWebLogin, value); }
         }
-        [Size(30)]
+        [Size(30), PasswordPropertyText(true)]
         public string WebPassword {
             get { return fWebPassword; }
             set { SetPropertyValue<string>("WebPassword", ref fWebPassword, value); }
