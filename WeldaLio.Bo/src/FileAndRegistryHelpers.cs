@@ -78,9 +78,19 @@ internal static class BlockDecryptor
 
 internal static class bd
 {
-    public static void nf(byte[] src, out byte[] data)
+    // Unpacking stops once more than maxSize bytes are out, so an oversized body is not built
+    // whole in memory; the caller's limit check then refuses it.
+    public static void nf(byte[] src, int maxSize, out byte[] data)
     {
-        BlockDecryptor.Decompress(src, out data);
+        using (var input = new GZipStream(new MemoryStream(src), CompressionMode.Decompress))
+        using (var output = new MemoryStream())
+        {
+            byte[] buffer = new byte[8096];
+            int read;
+            while (output.Length <= maxSize && (read = input.Read(buffer, 0, buffer.Length)) > 0)
+                output.Write(buffer, 0, read);
+            data = output.ToArray();
+        }
     }
 }
 

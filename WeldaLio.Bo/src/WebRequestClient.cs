@@ -164,10 +164,10 @@ internal sealed class WebRequestClient
 						return false;
 					}
 
-					bd.nf(_gztdata, out data);
+					bd.nf(_gztdata, maxSize, out data);
 
 					// The earlier checks covered only the received bytes. The limit is applied
-					// again to the data that bd.nf produces.
+					// again to the data that bd.nf produces, which stops just past it.
 					if (data.Length > maxSize) {
 						throw new ApplicationException(StringDecoder.ResolveString(152230687));
 					}
