@@ -1,6 +1,7 @@
 // Stand-in for the framework's Windows Forms main window: the navigation groups of the exported classes
 // ([NavigationItem]) and, for the chosen class, a grid of its objects with New, Save and Delete; a reference is
-// chosen from the objects of the referenced class, and the collections of the current object are listed below.
+// chosen from the objects of the referenced class, a password ([PasswordPropertyText]) is masked, and the collections of the
+// current object are listed below.
 // Each chosen class gets its own object space, so changes left unsaved are dropped.
 using System;
 using System.Collections;
