@@ -26,7 +26,7 @@ namespace DevExpress.ExpressApp.Design.BusinessObjectEditorUI
         private XtraTabControl tabControl;
         private ObjectModelBox objectModelBox;
         private Dictionary<Object, ObjectViewDesigner> viewDesigners = new Dictionary<Object, ObjectViewDesigner>();
-        private INotifyModelChanged selection;
+        private Object selection;
         private DXPopupMenu viewTabPageContextMenu;
         private DXPopupMenu tabPageContextMenu;
         private BarButtonItem addButtonItem;
@@ -901,16 +901,17 @@ namespace DevExpress.ExpressApp.Design.BusinessObjectEditorUI
             {
                 SelectionChanged(this, new ObjectEventArgs(selection));
             }
-            if (this.selection != null)
+            if (this.selection is INotifyModelChanged)
             {
                 // Unsubscribing with a new delegate works because delegate equality compares
                 // target and method.
-                this.selection.ModelChanged -= new EventHandler<ModelChangedEventArgs>(selection_ModelChanged);
+                ((INotifyModelChanged)this.selection).ModelChanged -= new EventHandler<ModelChangedEventArgs>(selection_ModelChanged);
             }
-            this.selection = selection as INotifyModelChanged;
-            if (this.selection != null)
+            // Every selection is kept, so Go To > Model Editor finds the node of one that does not notify changes.
+            this.selection = selection;
+            if (this.selection is INotifyModelChanged)
             {
-                this.selection.ModelChanged += new EventHandler<ModelChangedEventArgs>(selection_ModelChanged);
+                ((INotifyModelChanged)this.selection).ModelChanged += new EventHandler<ModelChangedEventArgs>(selection_ModelChanged);
             }
         }
         /// <summary>

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
-using DevExpress.ExpressApp.Design.DynamicTypesManager;
 using DevExpress.ExpressApp.Model;
 using DevExpress.ExpressApp.Model.Core;
 
@@ -92,7 +91,7 @@ namespace DevExpress.ExpressApp.Design.BusinessObjectEditorUI {
         /// <summary>
         /// The selection published for a column: its node, for the property grid and the model editor.
         /// </summary>
-        private class ModelNodeSelection : IModelNodeContainer, INotifyModelChanged {
+        private class ModelNodeSelection : IModelNodeContainer {
             private ModelNode column;
             public ModelNodeSelection(ModelNode column) {
                 this.column = column;
@@ -103,7 +102,6 @@ namespace DevExpress.ExpressApp.Design.BusinessObjectEditorUI {
             IModelNode IModelNodeContainer.ModelNode {
                 get { return column; }
             }
-            public event EventHandler<ModelChangedEventArgs> ModelChanged;
         }
     }
 }
