@@ -143,8 +143,9 @@ namespace DevExpress.ExpressApp.Win {
                 ((MemberColumn)view.Columns[e.ColumnIndex].Tag).Set(((IList)view.Tag)[e.RowIndex], e.Value);
             // A password shows as asterisks, and is typed into a masked box in the cell being edited.
             view.CellFormatting += (sender, e) => {
+                if(!((MemberColumn)view.Columns[e.ColumnIndex].Tag).Password || e.Value == null) return;
                 bool editing = !view.ReadOnly && view.CurrentCell?.RowIndex == e.RowIndex && view.CurrentCell?.ColumnIndex == e.ColumnIndex;
-                if(((MemberColumn)view.Columns[e.ColumnIndex].Tag).Password && e.Value != null && !editing) e.Value = new string('*', 8);
+                if(!editing) e.Value = new string('*', 8);
             };
             view.EditingControlShowing += (sender, e) => {
                 if(e.Control is TextBox box) box.UseSystemPasswordChar = ((MemberColumn)view.CurrentCell.OwningColumn.Tag).Password;
