@@ -98,7 +98,7 @@ namespace Vallera.ExpressApp.Dashboard.PropertyEditors {
         [Description("Specifies the mode by which the user interface element automatically resizes itself.")]
         public AutoSizeMode? AutoSizeMode {
             // The property shares its name with the System.Windows.Forms enum, which is why the
-            // cast spells out the full namespace. The same pattern recurs for AutoValidate,
+            // type argument spells out the full namespace. The same pattern recurs for AutoValidate,
             // BorderStyle, AccessibleRole, RightToLeft and ImeMode.
             get { return GetValue<System.Windows.Forms.AutoSizeMode?>("AutoSizeMode"); }
             set { SetValue("AutoSizeMode", value); }
